@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// on each method keeps the individual stubs as well.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         //
         // Elendow.SpritedowAnimator.SpriteAnimation

@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// it, the stubs could be removed before the AOT compiler scans their bodies. The methods exist
     /// only for what their bodies reference.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub is named namespace, type and operator joined by underscores. Every stub in

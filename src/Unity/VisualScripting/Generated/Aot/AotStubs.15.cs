@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripping from removing these members, since no shown code calls them. Without it the stubs
     /// would be stripped, and so would everything they refer to.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
     /// <summary>
     /// Stub for the != operator as graphs on this type use it. None of the shown code calls these

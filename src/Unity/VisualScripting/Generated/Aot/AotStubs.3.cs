@@ -4,7 +4,6 @@ using UnityEngine.Events;
 using TMPro;
 using DG.Tweening;
 using System;
-using IngameDebugConsole;
 using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.SceneManagement;

@@ -39,6 +39,7 @@ namespace BestHTTP.SocketIO
             client.OnDisconnected += (s, reason) => Queue("disconnect", "[\"disconnect\"," + JsonConvert.ToString(reason) + "]");
             client.OnError += (s, error) => Queue("error", "[\"error\"," + JsonConvert.ToString(error) + "]");
             client.OnAny((name, ctx) => { Queue(name, ctx.RawText); return Task.CompletedTask; });
+            EngineHost.Resetting += Close;
             Open();
         }
 

@@ -34,20 +34,20 @@ public class DorlalioRashiCardDeckAnimation : MonoBehaviour
 
     private void Start()
     {
-        if (SpinWheelnew.instance != null)
+        if (Sixteencards_spinwheel.Instance != null)
         {
-            SpinWheelnew.instance.OnWheelStop += WheelStopped;
+            Sixteencards_spinwheel.Instance.OnWheelStop += WheelStopped;
         }
         else
         {
-            Debug.LogWarning("SpinWheelnew instance is NULL");
+            Debug.LogWarning("Sixteencards_spinwheel instance is NULL");
         }
     }
     public void DorlalioRashiCardDeckAnimationTiming(float time)
     {
-        if (SpinWheelnew.instance != null)
+        if (Sixteencards_spinwheel.Instance != null)
         {
-            SpinWheelnew.instance.isStop = false;
+            Sixteencards_spinwheel.Instance.isStop = false;
         }
         // Only exactly 0 opens and exactly 90 closes; any other time leaves the deck where it is.
         if (time == 0)

@@ -14,6 +14,7 @@ using Newtonsoft.Json;
 using UnityEngine.SceneManagement;
 using Newtonsoft.Json.Linq;
 using System.Linq;
+using bravivik;
 
 public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketController>
 {
@@ -149,6 +150,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
         int result = jsonArray[1].ToObject<int>();
         gameidstore = result;
         GameId = gameidstore;
+        gameIdjson = result.ToString();
     }
     [SerializeField] private string _slotDrawTime;
     public string SlotDrawTime => _slotDrawTime;
@@ -291,6 +293,11 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
     private void OnConnected(Socket socket, Packet packet, params object[] args)
     {
         isConnected = true;
+        // Joins with the player the login left in PlayerPrefs, as the single-chance socket does.
+        string playerName = PlayerPrefs.GetString(Constant.User);
+        int balance = PlayerPrefs.GetInt(Constants.BALANCE);
+        DorlalioRashiManager.instance.Initialize(playerName, balance);
+        JoinRoom(PlayerPrefs.GetInt(Constant.UID).ToString(), playerName, balance);
     }
     
     
@@ -501,6 +508,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
     protected override void Awake()
     {
         base.Awake();
+        SceneManager.sceneUnloaded += OnSceneUnloaded;
         // Makes sure Invoke in OnDrawTime never hits a null event when nothing was assigned in the
         // inspector.
         if (OnDrawTimeRecieved == null)

@@ -33,30 +33,30 @@ public class DorlalioRashiWheelAnimation : MonoBehaviour
 
     private void Start()
     {
-        if (SpinWheelnew.instance != null)
+        if (Sixteencards_spinwheel.Instance != null)
         {
-            SpinWheelnew.instance.OnWheelStop += WheelStopped;
+            Sixteencards_spinwheel.Instance.OnWheelStop += WheelStopped;
         }
         else
         {
-            Debug.LogWarning("SpinWheelnew instance is NULL");
+            Debug.LogWarning("Sixteencards_spinwheel instance is NULL");
         }
     }
     /// <summary>
-    /// Unsubscribes so that SpinWheelnew does not call back into a destroyed wheel.
+    /// Unsubscribes so that Sixteencards_spinwheel does not call back into a destroyed wheel.
     /// </summary>
     private void OnDestroy()
     {
-        if (SpinWheelnew.instance != null)
-            SpinWheelnew.instance.OnWheelStop -= WheelStopped;
+        if (Sixteencards_spinwheel.Instance != null)
+            Sixteencards_spinwheel.Instance.OnWheelStop -= WheelStopped;
     }
 
     public void DorlalioRashiWheelAnimationTiming(float time)
     {
-        if (SpinWheelnew.instance != null)
+        if (Sixteencards_spinwheel.Instance != null)
         {
             // isStop is cleared on every call, even one that neither opens nor closes.
-            SpinWheelnew.instance.isStop = false;
+            Sixteencards_spinwheel.Instance.isStop = false;
         }
         if (time == 0)
         {

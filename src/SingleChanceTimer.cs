@@ -113,7 +113,7 @@ public class SingleChanceTimer : MonoBehaviour
                 SingleChanceGameplay.instance.CloseInfo();
                 timerText.color = Color.red;
                 gamePlay.ResetAllData();
-                Printer_TCP.OnGameRestart();
+                DorlalioRashiTimer.DorlalioRashiPrinter.OnGameRestart();
                 playAnimOnce = true;
                 gamePlay.ShowMessage("No More Play");
                 // Play audio only once (5 seconds)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
 using bravivik;
+using DorlalioRashiTimer;
 using System.Linq;
 using System.Diagnostics;
 
@@ -110,7 +111,7 @@ public class Sixteencards_spinwheel : MonoBehaviour {
     public void AssignWinningSlot( int a_WinningSlot ) {
         if ( isWheelSpinning() ) {
             // Slots are 1-based. An out-of-range value leaves the wheel spinning freely.
-            if (a_WinningSlot < 0 || a_WinningSlot > totalSlots) {
+            if (a_WinningSlot < 1 || a_WinningSlot > totalSlots) {
                 return;
             }
 
@@ -288,9 +289,9 @@ public class Sixteencards_spinwheel : MonoBehaviour {
     public void WheelSpinStoppped() {
         isStop = true;
         isWheelStopped = true;
-        // Throws if sixteencard_Timer.inst or audioSourcerunning is null. The same holds in
+        // Throws if DorlalioRashiTimerController.inst or audioSourcerunning is null. The same holds in
         // wheelSpinStarted.
-        sixteencard_Timer.inst.isWheelRunning = false;
+        DorlalioRashiTimerController.inst.isWheelRunning = false;
         audioSourcerunning.Stop();
         if ( OnWheelStop != null ) {
             OnWheelStop();
@@ -299,7 +300,7 @@ public class Sixteencards_spinwheel : MonoBehaviour {
     //wheel spin start
     private void wheelSpinStarted() {
         isStop = false;
-        sixteencard_Timer.inst.isWheelRunning = true;
+        DorlalioRashiTimerController.inst.isWheelRunning = true;
         audioSourcerunning.Play();
         if ( OnWheelStart != null ) {
             OnWheelStart();

@@ -10,6 +10,7 @@ using UnityEngine.UI;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using static Constant;
+using bravivik;
 
 namespace DorlalioRashiTimer
 {

@@ -15,6 +15,7 @@ using DevCommon;
 using System.Data;
 using System.Security.Cryptography;
 using JeetoJoker;
+using bravivik;
 
 namespace DorlalioRashiTimer
 {
@@ -156,7 +157,7 @@ namespace DorlalioRashiTimer
             // open when Reset is called.
             totalWinText.text="0";
             SelectBet(0);
-            betButtons[0].btnObject.GetComponent<Chiptri>().OnClick(true);
+            betButtons[0].btnObject.GetComponent<ChiptriSingleChance>().OnClick(true);
             Clear();
             DorlalioRashiTimerController.inst.SetDefaultColor();
             canBet = true;
@@ -171,6 +172,7 @@ namespace DorlalioRashiTimer
         }
         public void LogoutSilent()
         {
+            StartCoroutine(LogOutRutine(PlayerPrefs.GetString("token"), true));
         }
         public IEnumerator LogOutRutine(string token, bool isSilent)
         {
@@ -474,10 +476,10 @@ namespace DorlalioRashiTimer
             if (string.IsNullOrEmpty(sttt) || sttt == "1x")
             {
                 // When there is no multiplier or it is "1x", the image shows for 1 s.
-                multiplierImage.SetActive(true);
+                multiplierImage.gameObject.SetActive(true);
                 
                 yield return new WaitForSeconds(1f);
-                multiplierImage.SetActive(false);
+                multiplierImage.gameObject.SetActive(false);
             }
            
 
@@ -791,6 +793,7 @@ namespace DorlalioRashiTimer
             yield return new WaitForSeconds(1.5f);//here we are giving a delay to spin wheel for random number.
             WheelSpinFoo.faaa(cardIdLive,suitIDLive,()=>{
                 StartCoroutine(SetCardImage(cardIdLive,suitIDLive, false));
+                OnWin(cardIdLive, suitIDLive);
             });
             
         }

@@ -12,12 +12,9 @@ using System;
 using Newtonsoft.Json;
 using System.Diagnostics;
 using System.IO;
-using Ghostscript.NET;
-using Ghostscript.NET.Rasterizer;
 using Newtonsoft.Json.Linq;
 using static UnityEngine.UI.Dropdown;
 using System.Threading.Tasks;
-using Ghostscript.NET.Viewer;
 using Debug = UnityEngine.Debug;
 
 namespace DorlalioRashiTimer
@@ -226,7 +223,7 @@ namespace DorlalioRashiTimer
 
                 if (string.IsNullOrEmpty(drawTime))
                 {
-                    drawTime = SocketController.Instance.SlotDrawTime;
+                    drawTime = DorlalioRashiSocketController.Instance.SlotDrawTime;
                     if (drawTimeText != null)
                     {
                         drawTimeText.text = drawTime;

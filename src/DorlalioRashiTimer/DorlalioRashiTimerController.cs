@@ -35,7 +35,7 @@ namespace DorlalioRashiTimer
         [SerializeField] public Text placeyourbet;
         [SerializeField] public Text[] allPlayText;
         [SerializeField] public Color cDefaultCol, cWarningColor;
-        [SerializeField] public SpinWheelnew innerSpinWheel;
+        [SerializeField] public Sixteencards_spinwheel innerSpinWheel;
 
         public UnityAction TimeUp;
         public UnityAction WheelSpinTime;

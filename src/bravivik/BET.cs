@@ -12,6 +12,7 @@ using UnityEngine.Networking;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Random = UnityEngine.Random;
+using DorlalioRashiTimer;
 
 namespace bravivik
 {
@@ -27,10 +28,10 @@ namespace bravivik
         public long finalPlayValue;
         public Text Balance;
         public bool IsBetconfirmed;
-        public List<CardSelect> cardSelects;
-        public List<GroupCardSelect> GroupcardSelects;
+        public List<DorlalioRashiCardSelect> cardSelects;
+        public List<DorlalioRashiGroupCardSelect> GroupcardSelects;
         public string usernameTerminal;
-        public JeetoJokerManager jeetoJokerManager;
+        public DorlalioRashiManager jeetoJokerManager;
         public long TotalBet;
 
         private HashSet<string> usedTicketIds = new HashSet<string>();
@@ -170,12 +171,12 @@ namespace bravivik
             GameTicketHistory gameticketdata = new GameTicketHistory
             {
                 ticketId = ticketId,
-                gameId = DevCommon.Singleton<SocketController>.Instance.gameidstore,
-                userId = Convert.ToInt32(DevCommon.Singleton<SocketController>.Instance.storedPlayerId),
+                gameId = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameidstore,
+                userId = Convert.ToInt32(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.storedPlayerId),
                 game_name = "jeetoJokerPrint",
                 bet_amount = Convert.ToInt32(TotalBet),
                 ticketTime = formattedTime,
-                drawTime = DevCommon.Singleton<SocketController>.Instance.SlotDrawTime,
+                drawTime = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.SlotDrawTime,
                 claim_status = PlayerPrefs.GetString("claim_status"),
 
             };
@@ -186,7 +187,7 @@ namespace bravivik
 
         public IEnumerator PostApiData(string jsonData)
         {
-            string url = JeetoJokerManager.instance.apiData.historyApiPrint;
+            string url = DorlalioRashiManager.instance.apiData.historyApiPrint;
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
 
@@ -204,13 +205,13 @@ namespace bravivik
         public static bool isBetClicked = false;
         public void BetBtn()
         {
-            DevCommon.Singleton<SocketController>.Instance.StartCoroutine(
-                DevCommon.Singleton<SocketController>.Instance.DownloadMode(() => { ContinueBetProcess(); }));
+            DevCommon.Singleton<DorlalioRashiSocketController>.Instance.StartCoroutine(
+                DevCommon.Singleton<DorlalioRashiSocketController>.Instance.DownloadMode(() => { ContinueBetProcess(); }));
         }
         void ContinueBetProcess()
         {
             string logvalue = jeetoJokerManager.userbetdata;
-            List<BetSendDataToAPI> s = JsonConvert.DeserializeObject<List<BetSendDataToAPI>>(logvalue);
+            List<DorlalioRashiBetSendDataToAPI> s = JsonConvert.DeserializeObject<List<DorlalioRashiBetSendDataToAPI>>(logvalue);
 
             bool isCountZero = true;
             foreach (var item in s)
@@ -230,18 +231,18 @@ namespace bravivik
             usernameTerminal = jeetoJokerManager.userNameText.text;
 
             int resultintValue;
-            if (int.TryParse(JeetoJokerManager.instance.userCoinsText.text, out resultintValue))
+            if (int.TryParse(DorlalioRashiManager.instance.userCoinsText.text, out resultintValue))
             {
                 PlayerPrefs.SetInt("UserCoins", resultintValue);
                 PlayerPrefs.Save();
             }
 
-            foreach (var buttonHandler in JeetoJokerManager.instance.ButtonHandlers)
+            foreach (var buttonHandler in DorlalioRashiManager.instance.ButtonHandlers)
             {
                 buttonHandler.SavePrevRound();
             }
 
-            JeetoJokerManager.instance.CheckForRepeatButton();
+            DorlalioRashiManager.instance.CheckForRepeatButton();
 
             IsBetconfirmed = true;
             List<JObject> parsedData = JsonConvert.DeserializeObject<List<JObject>>(logvalue);
@@ -284,10 +285,10 @@ namespace bravivik
             jsonString = filteredJson;
             ticketId = GenerateUniqueTicketId();
 
-            GameId_ = DevCommon.Singleton<SocketController>.Instance.gameidstore.ToString();
-            userId = DevCommon.Singleton<SocketController>.Instance.pID;
+            GameId_ = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameidstore.ToString();
+            userId = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.pID;
             cardValueSet = processedJson;
-            TotalBet = JeetoJokerManager.instance.totalBet;
+            TotalBet = DorlalioRashiManager.instance.totalBet;
 
 
             CardDataListWrapper cardValues2 = JsonConvert.DeserializeObject<CardDataListWrapper>(cardValueSet);
@@ -341,19 +342,19 @@ namespace bravivik
             // Remove the last comma and close the JSON array
             updatedJsonData = updatedJsonData.TrimEnd(',') + "]";
             
-            GameId_ = DevCommon.Singleton<SocketController>.Instance.gameIdjson;
+            GameId_ = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameIdjson;
             newCardValues = JsonConvert.DeserializeObject<List<CardValueSelect>>(updatedJsonData);
             #region UserHistory
-            DevCommon.Singleton<SocketController>.Instance.SetCompleteData(newCardValues);
+            DevCommon.Singleton<DorlalioRashiSocketController>.Instance.SetCompleteData(newCardValues);
             #endregion
             // Create the Data object with the updated values
             string jsonData = JsonConvert.SerializeObject(new Data
             {
                 ticketId = ticketId,
-                gameId = DevCommon.Singleton<SocketController>.Instance.gameidstore.ToString(),
-                userId = DevCommon.Singleton<SocketController>.Instance.storedPlayerId,
+                gameId = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameidstore.ToString(),
+                userId = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.storedPlayerId,
                 gamename = "jeetoJokerPrint",
-                bonus_spin = PlayerPrefs.GetInt("x_animation") == 1 && !string.IsNullOrEmpty(DevCommon.Singleton<SocketController>.Instance.win_price) ? DevCommon.Singleton<SocketController>.Instance.win_price : "1x",
+                bonus_spin = PlayerPrefs.GetInt("x_animation") == 1 && !string.IsNullOrEmpty(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.win_price) ? DevCommon.Singleton<DorlalioRashiSocketController>.Instance.win_price : "1x",
                 claim_status = PlayerPrefs.GetString("claim_status"),
                 cardValueSet = newCardValues
             });
@@ -408,7 +409,7 @@ namespace bravivik
 
         public IEnumerator SendDataToAPI(string jsonData, List<CardData> filteredCards)
         {
-            string url = JeetoJokerManager.instance.apiData.testCardDataApi;
+            string url = DorlalioRashiManager.instance.apiData.testCardDataApi;
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
             UnityWebRequest request = UnityWebRequest.Post(url, form);
@@ -437,11 +438,11 @@ namespace bravivik
                             String cardValueResult = PDFPrinting.PrinterDemo.instance.Convert12CardValuesToString(filteredCards);
                             if (canPrint)
                             {
-                                byte[] pdfBytes = PDFPrinting.PrinterDemo.instance.CreateTicketForPrint(ticketId, DevCommon.Singleton<SocketController>.Instance.gameidstore.ToString(), "JeetoJokerPrint", usernameTerminal, DevCommon.Singleton<SocketController>.Instance.SlotDrawTime, DateTime.Now.ToString("dd/MM/yy-hh:mm tt"), TotalBet.ToString(), cardValueResult);
+                                byte[] pdfBytes = PDFPrinting.PrinterDemo.instance.CreateTicketForPrint(ticketId, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameidstore.ToString(), "JeetoJokerPrint", usernameTerminal, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.SlotDrawTime, DateTime.Now.ToString("dd/MM/yy-hh:mm tt"), TotalBet.ToString(), cardValueResult);
                                 PDFPrinting.PrinterDemo.instance.PrintData(pdfBytes);
                             }
                             Gametickethistory();
-                            JeetoJokerManager.instance.Betclearforprint();
+                            DorlalioRashiManager.instance.Betclearforprint();
                         }
                     }
                 }
@@ -455,7 +456,7 @@ namespace bravivik
 
         private IEnumerator DisplayBetAcceptedMessage()
         {
-            TimerControllerNew.inst.placeyourbet.text = "YOUR BET HAS BEEN ACCEPTED";
+            DorlalioRashiTimerController.inst.placeyourbet.text = "YOUR BET HAS BEEN ACCEPTED";
             yield return new WaitForSeconds(2f);
         }
         private IEnumerator DisplayBetNOtAcceptedMessage()
@@ -466,7 +467,7 @@ namespace bravivik
 
         public void betData()
         {
-            GameId_ = DevCommon.Singleton<SocketController>.Instance.gameidstore.ToString();
+            GameId_ = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameidstore.ToString();
 
             var Data = new Data2
             {
@@ -479,12 +480,12 @@ namespace bravivik
         public string jsonData;
         IEnumerator SendGameIdToAPI(int GameIddata)
         {
-            string url = JeetoJokerManager.instance.apiData.getCardDataApi;
+            string url = DorlalioRashiManager.instance.apiData.getCardDataApi;
 
             Dictionary<string, string> formDatadummy = new Dictionary<string, string>
      {
        { "GameId", GameIddata.ToString() },
-       { "player_id", DevCommon.Singleton<SocketController>.Instance.joinRoomData.playerId }
+       { "player_id", DevCommon.Singleton<DorlalioRashiSocketController>.Instance.joinRoomData.playerId }
      };
 
             // Create a WWWForm object and add fields dynamically
@@ -518,9 +519,9 @@ namespace bravivik
                     {
                         for (int i = 0; i < gameData.cardValueSet.Count; i++)
                         {
-                            if (gameData.cardValueSet[i].card.ToString() == DeckCards[i].GetComponent<CardSelect>().groupcardNumber.ToString())
+                            if (gameData.cardValueSet[i].card.ToString() == DeckCards[i].GetComponent<DorlalioRashiCardSelect>().groupcardNumber.ToString())
                             {
-                                DeckCards[i].GetComponent<CardSelect>().chipText.text = gameData.cardValueSet[i].value.ToString();
+                                DeckCards[i].GetComponent<DorlalioRashiCardSelect>().chipText.text = gameData.cardValueSet[i].value.ToString();
                             }
                         }
                         foreach (var cardValue in gameData.cardValueSet)
@@ -563,7 +564,7 @@ namespace bravivik
             {
                 finalPlayValue += cardValue.value;
             }
-            JeetoJokerManager.instance.currentTotalBetText.text = "0";
+            DorlalioRashiManager.instance.currentTotalBetText.text = "0";
         }
 
 

@@ -9,8 +9,7 @@ using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.UI;
-using static DevCommon;
-using static Sixteen_cards;
+using DorlalioRashiTimer;
 
 namespace bravivik
 {
@@ -32,18 +31,18 @@ namespace bravivik
         public bool IsBetconfirmed; // to check if bet placed
 
         // Reference to the CardSelect scripts on each card
-        public List<sixteencard_CardSelect> cardSelects;
-        public List<sixteencards_groupcardselector> GroupcardSelects;
+        public List<DorlalioRashiCardSelect> cardSelects;
+        public List<DorlalioRashiGroupCardSelect> GroupcardSelects;
 
         // Store the complete bet information
         public string usernameTerminal;
-        public Sixteen_cards sixteenCard;
+        public DorlalioRashiManager sixteenCard;
         public long TotalBet;
         public string ticketId;
         public string GameId_;
         public string userId;
         public string cardValueSet;
-        public List<JeetoJoker.CardValueSelect> cardValueSet2;
+        public List<CardValueSelect> cardValueSet2;
         /// <summary>
         /// Lives only as long as this component, so uniqueness holds within one session only.
         /// </summary>
@@ -61,7 +60,7 @@ namespace bravivik
 
         public GameObject[] DeckCards;
         public string jsonString;
-        public List<JeetoJoker.CardValueSelect> newCardValues16;
+        public List<CardValueSelect> newCardValues16;
         public Printer16card printer16card;
 
         /// <summary>
@@ -76,15 +75,15 @@ namespace bravivik
             // Format it to only show hours and minutes (12-hour format with AM/PM)
             string formattedTime = currentTime.ToString("hh:mm tt"); // For 12-hour format (hh:mm with AM/PM)
 
-            var _gameTicketHistory16 = new JeetoJoker.GameTicketHistory16
+            var _gameTicketHistory16 = new GameTicketHistory
             {
                 ticketId = ticketId,
-                gameId = System.Convert.ToInt32(DevCommon.Singleton<SixteenCardsSocketController>.Instance.gameIdjson),
-                userId = System.Convert.ToInt32(DevCommon.Singleton<SixteenCardsSocketController>.Instance.storedPlayerId),
+                gameId = System.Convert.ToInt32(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameIdjson),
+                userId = System.Convert.ToInt32(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.storedPlayerId),
                 game_name = "16CardPrint",
                 bet_amount = System.Convert.ToInt32(TotalBet),
                 ticketTime = formattedTime,
-                drawTime = DevCommon.Singleton<SixteenCardsSocketController>.Instance.SlotDrawTime,
+                drawTime = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.SlotDrawTime,
                 claim_status = PlayerPrefs.GetString("claim_status")
 
 
@@ -97,7 +96,7 @@ namespace bravivik
 
         public IEnumerator PostApiData16(string jsonData)
         {
-            string url = Sixteen_cards.instance.apiData.historyApiPrint;
+            string url = DorlalioRashiManager.instance.apiData.historyApiPrint;
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
 
@@ -138,8 +137,8 @@ namespace bravivik
 
         public void BetBtn16card()
         {
-            // ContinueBet runs from the callback given to DownloadX, not directly.
-            DevCommon.Singleton<SixteenCardsSocketController>.Instance.StartCoroutine(DevCommon.Singleton<SixteenCardsSocketController>.Instance.DownloadX(() =>
+            // ContinueBet runs from the callback given to DownloadMode, not directly.
+            DevCommon.Singleton<DorlalioRashiSocketController>.Instance.StartCoroutine(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.DownloadMode(() =>
             {
 
                 ContinueBet();
@@ -147,22 +146,22 @@ namespace bravivik
         }
 
         /// <summary>
-        /// Builds and sends a ticket from Sixteen_cards.userbetdata. It normalises card IDs, puts
+        /// Builds and sends a ticket from DorlalioRashiManager.userbetdata. It normalises card IDs, puts
         /// them in fixed order, converts them to numeric codes and posts them. Zero stakes reach
         /// the server but not the printer.
         /// </summary>
         private void ContinueBet()
         {
-            if (Sixteen_cards.instance == null)
+            if (DorlalioRashiManager.instance == null)
             {
-                Debug.LogError("Sixteen_cards.instance is null!");
+                Debug.LogError("DorlalioRashiManager.instance is null!");
                 return;
             }
 
-            var parsedData = JsonConvert.DeserializeObject<List<Newtonsoft.Json.Linq.JObject>>(Sixteen_cards.instance.userbetdata);
-            usernameTerminal = Sixteen_cards.instance.userNameText.text;
+            var parsedData = JsonConvert.DeserializeObject<List<Newtonsoft.Json.Linq.JObject>>(DorlalioRashiManager.instance.userbetdata);
+            usernameTerminal = DorlalioRashiManager.instance.userNameText.text;
 
-            if (float.TryParse(Sixteen_cards.instance.userCoinsText.text, out float userCoinsFloat))
+            if (float.TryParse(DorlalioRashiManager.instance.userCoinsText.text, out float userCoinsFloat))
             {
                 // Fractional coins are floored, e.g. "125.75" stores 125. Parsing follows the
                 // current culture.
@@ -175,23 +174,23 @@ namespace bravivik
                 Debug.LogError("Failed to parse userCoinsText.");
             }
 
-            foreach (ButtonHandlerss script in Sixteen_cards.instance.ButtonHandlerss)
+            foreach (ButtonHandlers script in DorlalioRashiManager.instance.ButtonHandlers)
             {
                 script.SavePrevRound();
             }
 
-            Sixteen_cards.instance.CheckForRepeatButton();
+            DorlalioRashiManager.instance.CheckForRepeatButton();
 
 
 
-            foreach (sixteencards_groupcardselector cr in instance.GroupcardSelects)
+            foreach (DorlalioRashiGroupCardSelect cr in instance.GroupcardSelects)
             {
                 cr.NewToggleChipVisibility(false);
             }
 
             IsBetconfirmed = true;
 
-            if (Sixteen_cards.instance.userbetdata == null) return;
+            if (DorlalioRashiManager.instance.userbetdata == null) return;
 
             var mappedData = new List<Newtonsoft.Json.Linq.JObject>();
 
@@ -240,11 +239,11 @@ namespace bravivik
             this.jsonString = jsonStringcrapi;
 
             ticketId = GenerateUniqueTicketId();
-            GameId_ = DevCommon.Singleton<SixteenCardsSocketController>.Instance.gameIdjson;
+            GameId_ = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameIdjson;
             // Takes the local jsonString, which holds all sixteen cards with rank-first codes and
             // zero stakes included, not the filtered list kept in this.jsonString.
             cardValueSet = jsonString;
-            TotalBet = Sixteen_cards.instance.totalBet;
+            TotalBet = DorlalioRashiManager.instance.totalBet;
 
             // By the time this returns, chips are already hidden, IsBetconfirmed is set and a
             // ticket ID has been reserved; none of these are undone.
@@ -285,16 +284,16 @@ namespace bravivik
 
             // Drops the trailing comma; with no entries the result is "[]".
             cardValuesJson = cardValuesJson.TrimEnd(',') + "]";
-            GameId_ = DevCommon.Singleton<SixteenCardsSocketController>.Instance.gameIdjson;
-            var cardValueSetList = JsonConvert.DeserializeObject<List<JeetoJoker.CardValueSelect>>(cardValuesJson);
+            GameId_ = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameIdjson;
+            var cardValueSetList = JsonConvert.DeserializeObject<List<CardValueSelect>>(cardValuesJson);
             var requestData = new Data
             {
                 ticketId = ticketId,
-                gameId = DevCommon.Singleton<SixteenCardsSocketController>.Instance.gameIdjson.ToString(),
-                userId = DevCommon.Singleton<SixteenCardsSocketController>.Instance.playerId.ToString(),
+                gameId = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameIdjson.ToString(),
+                userId = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.storedPlayerId.ToString(),
                 gamename = "16CardPrint",
                 cardValueSet = cardValueSetList,
-                bonus_spin =  ( (PlayerPrefs.GetInt("x_animation")==1) && !string.IsNullOrEmpty(DevCommon.Singleton<SixteenCardsSocketController>.Instance.win_price) ) ? DevCommon.Singleton<SixteenCardsSocketController>.Instance.win_price : "1x",
+                bonus_spin =  ( (PlayerPrefs.GetInt("x_animation")==1) && !string.IsNullOrEmpty(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.win_price) ) ? DevCommon.Singleton<DorlalioRashiSocketController>.Instance.win_price : "1x",
                 claim_status = PlayerPrefs.GetString("claim_status")
             };
 
@@ -378,7 +377,7 @@ namespace bravivik
         {
             public string gameId;
             public string userId;            
-            public List<JeetoJoker.CardValueSelect> cardValueSet;
+            public List<CardValueSelect> cardValueSet;
         }
 
         public class CardValue
@@ -394,7 +393,7 @@ namespace bravivik
             public string gameId;
             public string userId;
             public string gamename;
-            public List<JeetoJoker.CardValueSelect> cardValueSet;
+            public List<CardValueSelect> cardValueSet;
             public string bonus_spin;
             public string claim_status;
         }
@@ -424,7 +423,7 @@ namespace bravivik
         /// </summary>
         public IEnumerator SendDataToAPI(string jsonData, List<CardData> filteredCards)
         {
-            string url = Sixteen_cards.instance.apiData.testCardDataApi;
+            string url = DorlalioRashiManager.instance.apiData.testCardDataApi;
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
             UnityWebRequest request = UnityWebRequest.Post(url, form);
@@ -454,7 +453,7 @@ namespace bravivik
                         // Gametickethistory16 reads ticketId and TotalBet from fields, so it
                         // records the values from the latest ContinueBet run.
                         Gametickethistory16();
-                        Sixteen_cards.instance.Betclearforprint16card();
+                        DorlalioRashiManager.instance.Betclearforprint();
                     }
                     else
                     {
@@ -485,7 +484,7 @@ namespace bravivik
         public void betData()
         {
             
-            GameId_ = DevCommon.Singleton<SixteenCardsSocketController>.Instance.gameIdjson.ToString();
+            GameId_ = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameIdjson.ToString();
             
             var data = new Data2
             {
@@ -506,11 +505,11 @@ namespace bravivik
         /// </summary>
         private IEnumerator SendGameIdToAPI(int GameIddata)
         {
-            string url = Sixteen_cards.instance.apiData.getCardDataApi;
+            string url = DorlalioRashiManager.instance.apiData.getCardDataApi;
             Dictionary<string, string> formData = new Dictionary<string, string>
             {
                 {"GameId", GameIddata.ToString()},
-                {"player_id", DevCommon.Singleton<SixteenCardsSocketController>.Instance.joinRoomData.playerId}
+                {"player_id", DevCommon.Singleton<DorlalioRashiSocketController>.Instance.joinRoomData.playerId}
             };
             WWWForm form = new WWWForm();
             foreach (var field in formData)
@@ -541,9 +540,9 @@ namespace bravivik
                             // Matches by position only: entry i updates DeckCards[i] only when its
                             // card equals that deck card's groupcardNumber. DeckCards needs at
                             // least as many entries as the server list.
-                            if (gameData.cardValueSet[i].card.ToString() == DeckCards[i].GetComponent<CardSelect>().groupcardNumber.ToString())
+                            if (gameData.cardValueSet[i].card.ToString() == DeckCards[i].GetComponent<DorlalioRashiCardSelect>().groupcardNumber.ToString())
                             {
-                                DeckCards[i].GetComponent<CardSelect>().chipText.text = gameData.cardValueSet[i].value.ToString();
+                                DeckCards[i].GetComponent<DorlalioRashiCardSelect>().chipText.text = gameData.cardValueSet[i].value.ToString();
                             }
                             
                         }
@@ -587,12 +586,12 @@ namespace bravivik
             }
         }
 
-        public void BtdataParse(List<JeetoJoker.CardValueSelect> cardValueList)
+        public void BtdataParse(List<CardValueSelect> cardValueList)
         {
-            List<JeetoJoker.CardValueSelect> cardValues = new List<JeetoJoker.CardValueSelect>();
+            List<CardValueSelect> cardValues = new List<CardValueSelect>();
             foreach (var cardData in cardValueList)
             {
-                JeetoJoker.CardValueSelect cardValue = new JeetoJoker.CardValueSelect
+                CardValueSelect cardValue = new CardValueSelect
                 {
                     card = cardData.card,
                     value = cardData.value
@@ -608,7 +607,7 @@ namespace bravivik
                 finalPlayValue = finalPlayValue + items.value;
             }
 
-            Sixteen_cards.instance.currentTotalBetText.text = "0";
+            DorlalioRashiManager.instance.currentTotalBetText.text = "0";
         }
 
         /// <summary>

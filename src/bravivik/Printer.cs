@@ -6,7 +6,6 @@ using System.Collections;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using UnityEngine;
-using highlight.plugin;
 using DG.Tweening;
 using System;
 using TMPro;
@@ -16,6 +15,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using Debug = UnityEngine.Debug;
 using System.Threading.Tasks; // Add this for Task.Run
+using DorlalioRashiTimer;
 
 namespace bravivik
 {
@@ -36,7 +36,7 @@ namespace bravivik
         private void Start()
         {
             Application.runInBackground = true;
-            DevCommon.Singleton<SocketController>.Instance.OnDrawTimeRecieved.AddListener((time) =>
+            DevCommon.Singleton<DorlalioRashiSocketController>.Instance.OnDrawTimeRecieved.AddListener((time) =>
             {
                 drawTimeText.text = time;
             });
@@ -81,7 +81,7 @@ namespace bravivik
             }
             else Directory.CreateDirectory(printFolderPath);
 
-            var pdfMgr = PDFManager.CreatePDFBuilderWithPathAndTicketID(printFolderPath, BET.instance.ticketId);
+            var pdfMgr = DorlalioRashiPDFManager.CreatePDFBuilderWithPathAndTicketID(printFolderPath, BET.instance.ticketId);
 
             // The return value is ignored. This call matters only because it adds paragraphs to
             // pdfMgr.
@@ -113,7 +113,7 @@ namespace bravivik
         /// Only a top-level JSON array in BET.instance.jsonString produces a ticket. Empty input,
         /// invalid input or an object adds no paragraphs and returns a message string instead.
         /// </summary>
-        private string GetPdfString(PDFManager pdfManager)
+        private string GetPdfString(DorlalioRashiPDFManager pdfManager)
         {
             JObject jsonObject = null;
             JArray jArray = null;
@@ -157,7 +157,7 @@ namespace bravivik
                 // OnGameRestart.
                 if (string.IsNullOrEmpty(drawTime))
                 {
-                    drawTime = DevCommon.Singleton<SocketController>.Instance.SlotDrawTime;
+                    drawTime = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.SlotDrawTime;
                     if (drawTimeText != null)
                     {
                         drawTimeText.text = drawTime;
@@ -258,7 +258,7 @@ namespace bravivik
             }
             else Directory.CreateDirectory(printFolderPath);
             string printFilePath = Path.Combine(printFolderPath, BET.instance.ticketId + ".pdf");
-            var pdfMgr = PDFManager.CreatePDFBuilderWithPathAndTicketID(printFilePath, BET.instance.ticketId);
+            var pdfMgr = DorlalioRashiPDFManager.CreatePDFBuilderWithPathAndTicketID(printFilePath, BET.instance.ticketId);
 
             GetPdfStringreprint(pdfMgr, jsondatareprint);
 
@@ -281,7 +281,7 @@ namespace bravivik
         /// <summary>
         /// Only a top-level JSON object produces a ticket. An array is parsed and then dropped.
         /// </summary>
-        private string GetPdfStringreprint(PDFManager pdfManager, string reprintdata)
+        private string GetPdfStringreprint(DorlalioRashiPDFManager pdfManager, string reprintdata)
         {
             JObject jsonObject = null;
             StringBuilder text = new StringBuilder();
@@ -341,7 +341,7 @@ namespace bravivik
                 if (string.IsNullOrEmpty(draw_time))
                 {
                     TimeSpan timeDuration = TimeSpan.FromSeconds(Duration);
-                    draw_time = TimerControllerNew.inst.STartDateTime.Add(timeDuration).ToString("hh:mm tt");
+                    draw_time = DorlalioRashiTimerController.inst.STartDateTime.Add(timeDuration).ToString("hh:mm tt");
                     Debug.Log("Draw time in bet: "+draw_time) ;
                     // This also overwrites the on-screen draw time.
                     if (drawTimeText != null)

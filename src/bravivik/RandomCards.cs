@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using DorlalioRashiTimer;
 
 namespace bravivik
 {
@@ -25,27 +26,27 @@ namespace bravivik
         private void OnRandomPickClicked()
         {
             // Previous bets are cleared before any check, so a rejected pick still leaves no bets.
-            JeetoJokerManager.instance.Clear();
+            DorlalioRashiManager.instance.Clear();
 
-            int chipAmount = JeetoJokerManager.instance.SelectedBetbutton != null
-                             ? JeetoJokerManager.instance.SelectedBetbutton.amount
+            int chipAmount = DorlalioRashiManager.instance.SelectedBetbutton != null
+                             ? DorlalioRashiManager.instance.SelectedBetbutton.amount
                              : 0;
 
             if (chipAmount <= 0)
             {
-                JeetoJokerManager.instance.ShowMessage("No chip selected! Please select a chip first.");
+                DorlalioRashiManager.instance.ShowMessage("No chip selected! Please select a chip first.");
                 return;
             }
 
             // For example, chip 10 and 3 picks require 30 coins in total.
             long totalRequired = chipAmount * numberOfCardsToPick;
-            if (totalRequired > JeetoJokerManager.instance.totalUserCoins)
+            if (totalRequired > DorlalioRashiManager.instance.totalUserCoins)
             {
-                JeetoJokerManager.instance.ShowMessage("Not enough balance for random pick!");
+                DorlalioRashiManager.instance.ShowMessage("Not enough balance for random pick!");
                 return;
             }
 
-            CardSelect[] allCards = FindObjectsOfType<CardSelect>();
+            DorlalioRashiCardSelect[] allCards = FindObjectsOfType<DorlalioRashiCardSelect>();
             if (allCards.Length == 0)
             {
                 return;
@@ -65,17 +66,17 @@ namespace bravivik
                 int cardIndex = availableIndices[randomIdx];
                 availableIndices.RemoveAt(randomIdx);
 
-                CardSelect card = allCards[cardIndex];
+                DorlalioRashiCardSelect card = allCards[cardIndex];
                 // Balance is checked again per card; a refusal stops here, keeping bets already
                 // placed.
-                bool canBet = JeetoJokerManager.instance.Bet(chipAmount);
+                bool canBet = DorlalioRashiManager.instance.Bet(chipAmount);
                 if (canBet)
                 {
                     card.PlaceBet(chipAmount);
                 }
                 else
                 {
-                    JeetoJokerManager.instance.ShowMessage("Bet failed. Maybe insufficient balance.");
+                    DorlalioRashiManager.instance.ShowMessage("Bet failed. Maybe insufficient balance.");
                     break;
                 }
             }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DorlalioRashiTimer;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -27,27 +28,27 @@ namespace bravivik
         {
             // Earlier bets are cleared first, so even a pick stopped by the checks below leaves
             // the board empty.
-            Sixteen_cards.instance.Clear();
+            DorlalioRashiManager.instance.Clear();
 
-            int chipAmount = Sixteen_cards.instance.selectedBetbuttons != null
-                             ? Sixteen_cards.instance.selectedBetbuttons.amount
+            int chipAmount = DorlalioRashiManager.instance.SelectedBetbutton != null
+                             ? DorlalioRashiManager.instance.SelectedBetbutton.amount
                              : 0;
 
             if (chipAmount <= 0)
             {
-                Sixteen_cards.instance.ShowMessage("No chip selected! Please select a chip first.");
+                DorlalioRashiManager.instance.ShowMessage("No chip selected! Please select a chip first.");
                 return;
             }
 
             // Whole cost of the pick, e.g. a 10 chip on 3 cards needs 30 coins.
             long totalRequired = chipAmount * numberOfCardsToPick;
-            if (totalRequired > Sixteen_cards.instance.totalUserCoins)
+            if (totalRequired > DorlalioRashiManager.instance.totalUserCoins)
             {
-                Sixteen_cards.instance.ShowMessage("Not enough balance for random pick!");
+                DorlalioRashiManager.instance.ShowMessage("Not enough balance for random pick!");
                 return;
             }
 
-            sixteencard_CardSelect[] allCards = FindObjectsOfType<sixteencard_CardSelect>();
+            DorlalioRashiCardSelect[] allCards = FindObjectsOfType<DorlalioRashiCardSelect>();
             if (allCards.Length == 0)
             {
                 return; 
@@ -67,16 +68,16 @@ namespace bravivik
                 int cardIndex = availableIndices[randomIdx];
                 availableIndices.RemoveAt(randomIdx);
 
-                sixteencard_CardSelect card = allCards[cardIndex];
+                DorlalioRashiCardSelect card = allCards[cardIndex];
                 // A refused bet stops the loop; cards already bet on keep their bets.
-                bool canBet = Sixteen_cards.instance.Bet(chipAmount);
+                bool canBet = DorlalioRashiManager.instance.Bet(chipAmount);
                 if (canBet)
                 {
                     card.PlaceBet(chipAmount);
                 }
                 else
                 {
-                    Sixteen_cards.instance.ShowMessage("Bet failed. Maybe insufficient balance.");
+                    DorlalioRashiManager.instance.ShowMessage("Bet failed. Maybe insufficient balance.");
                     break;
                 }
             }

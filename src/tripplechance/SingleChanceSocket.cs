@@ -222,7 +222,7 @@ namespace tripplechance
             };
             Debug.Log("player bet sum: " + obj.playerBetSum);
             AllDatas alldata = JsonConvert.DeserializeObject<AllDatas>(JsonConvert.SerializeObject(gamePlay.AllDatasSingleChance));
-            foreach (DataClass data in alldata.singleDatas)
+            foreach (DataClassSingleChance data in alldata.singleDatas)
             {
                 SendData.CardValueSet objj = new SendData.CardValueSet
                 {
@@ -364,10 +364,12 @@ namespace tripplechance
                 isGameStart = false;
             }
             // Relies on a tick with the value 5 arriving; a skipped second skips the bet data call
-            // for that round.
+            // and the bet for that round. Betting closes here: the mode goes before the bet.
             if (int.Parse(timeData) == 5)
             {
                 gamePlay.GETbetData();
+                EmmiteMode();
+                EmmiteBet();
             }
         }
         private void RoomData(Socket socket, Packet packet, params object[] args)
@@ -413,6 +415,7 @@ namespace tripplechance
                         value = matchingEntry.value * 9;
                     }
                     Constant.WinAmount = value.ToString();
+                    gamePlay.playValue = value;
                     int player_id = PlayerPrefs.GetInt(Constant.UID);
                     long start_point = gamePlay.IPointBalance;
                     long win_amount = gamePlay.playValue;
@@ -420,10 +423,10 @@ namespace tripplechance
                     string GameID = gamePlay.gameId;
                     long bet_amount = gamePlay.totalbetamountget;
                     // Keeps only cards with a stake above zero.
-                    List<DataClass> currentroundbetdata = new List<DataClass>();
+                    List<DataClassSingleChance> currentroundbetdata = new List<DataClassSingleChance>();
                     foreach (DataClassSingleChance data in gamePlay.AllDatasSingleChance.singleDatas)
                     {
-                        DataClass objj = new DataClass();
+                        DataClassSingleChance objj = new DataClassSingleChance();
                         if (System.Convert.ToInt32(data.value) > 0)
                         {
                             objj.card = data.card;
@@ -432,6 +435,7 @@ namespace tripplechance
                         }
 
                     }
+                    StartCoroutine(SendGameData(player_id, start_point, GameID, Win_Number, win_amount, currentroundbetdata, bet_amount));
                 }
             }
         }

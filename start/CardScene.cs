@@ -139,8 +139,8 @@ public static partial class Scenes
         manager.dateTimeText = CardText(kit, "dateTime", canvas);
         manager.Winsound12 = winPopup.AddComponent<AudioSource>();
         manager.Winsound12.clip = CardClip("win");
-        CardButton(kit, "minimize", manager.MenuButtonPanel, manager.Minimize);
-        CardButton(kit, "logout", manager.MenuButtonPanel, manager.Logout);
+        CardButton(kit, "minimize", canvas, manager.Minimize);
+        CardButton(kit, "logout", canvas, manager.Logout);
 
         // The timer follows the server's countdown.
         var timer = kit.Add<DorlalioRashiTimerController>("timer", canvas);

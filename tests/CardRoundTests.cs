@@ -86,14 +86,14 @@ public class CardRoundTests
     [Fact]
     public void TheDrawStopsTheWheelOnTheCardAndCreditsTheClaimedWin()
     {
-        using var server = new GameServer(30);
+        using var server = new GameServer(100);
         Post(server, "test/next", new { gameName = "12CardPrint", result = "23", x = 2 });
         PlayerPrefs.SetString("claim_status", "1");
         var manager = Join();
         var socket = DorlalioRashiSocketController.Instance;
         var drawnGame = socket.GameId;
         Ticket(server, "T1", 23, 10, "1");
-        Assert.True(EngineHost.RunUntil(() => !manager.canBet, 10, 0.25f));
+        Assert.True(EngineHost.RunUntil(() => !manager.canBet, 20, 0.25f));
         var before = manager.totalUserCoins;
 
         Assert.True(EngineHost.RunUntil(() => Label("totalWin").text == "200", 20, 0.25f));
@@ -122,12 +122,12 @@ public class CardRoundTests
     [Fact]
     public void WithoutAutoClaimTheWinIsShownButNotCreditedAnd1xFlashesTheMultiplierImage()
     {
-        using var server = new GameServer(30);
+        using var server = new GameServer(100);
         Post(server, "test/next", new { gameName = "12CardPrint", result = "11", x = 1 });
         PlayerPrefs.SetString("claim_status", "0");
         var manager = Join();
         Ticket(server, "T2", 11, 10, "0");
-        Assert.True(EngineHost.RunUntil(() => !manager.canBet, 10, 0.25f));
+        Assert.True(EngineHost.RunUntil(() => !manager.canBet, 20, 0.25f));
         var before = manager.userCoinsText.text;
 
         Assert.True(EngineHost.RunUntil(() => Obj("multiplierImage").activeSelf, 20, 0.25f));

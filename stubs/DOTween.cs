@@ -7,13 +7,7 @@ using UnityEngine;
 
 namespace DG.Tweening
 {
-    public class Tween
-    {
-        public bool active { get; internal set; } = true;
-        public void Kill() => active = false;
-    }
-
-    public sealed class Sequence : Tween
+    public sealed class Sequence
     {
         readonly List<object> steps = new List<object>();
         public Sequence AppendCallback(TweenCallback callback) { steps.Add(callback); return this; }
@@ -24,11 +18,9 @@ namespace DG.Tweening
             yield return null;
             foreach (var step in steps)
             {
-                if (!active) yield break;
                 if (step is float seconds) yield return new WaitForSeconds(seconds);
                 else ((TweenCallback)step)();
             }
-            active = false;
         }
     }
 
@@ -50,7 +42,5 @@ namespace DG.Tweening
             runner.StartCoroutine(s.Play());
             return s;
         }
-
-        public static int KillAll() { return 0; }
     }
 }

@@ -5,26 +5,18 @@ using UnityEngine.UI;
 
 namespace TMPro
 {
-    public enum TextAlignmentOptions { Left, Center, Right, Justified }
-
     public class TMP_Text : MaskableGraphic
     {
         protected string m_text = "";
         public virtual string text { get => m_text; set => m_text = value ?? ""; }
-        public float fontSize = 36;
-        public bool isRightToLeftText;
-        public TextAlignmentOptions alignment;
     }
 
     public class TextMeshProUGUI : TMP_Text { }
-
-    public class TextMeshPro : TMP_Text { }
 
     public class TMP_InputField : Selectable
     {
         public class OnChangeEvent : UnityEvent<string> { }
         public OnChangeEvent onValueChanged = new OnChangeEvent();
-        public OnChangeEvent onEndEdit = new OnChangeEvent();
         public TMP_Text textComponent;
         string _text = "";
         public string text

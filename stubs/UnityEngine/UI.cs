@@ -10,14 +10,12 @@ namespace UnityEngine.Events
 {
     public delegate void UnityAction();
     public delegate void UnityAction<T0>(T0 arg0);
-    public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
 
     public class UnityEvent
     {
         readonly List<UnityAction> listeners = new List<UnityAction>();
         public void AddListener(UnityAction call) => listeners.Add(call);
         public void RemoveListener(UnityAction call) => listeners.Remove(call);
-        public void RemoveAllListeners() => listeners.Clear();
         public void Invoke() { foreach (var l in listeners.ToArray()) l(); }
     }
 
@@ -26,38 +24,25 @@ namespace UnityEngine.Events
         readonly List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
         public void AddListener(UnityAction<T0> call) => listeners.Add(call);
         public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
-        public void RemoveAllListeners() => listeners.Clear();
         public void Invoke(T0 arg0) { foreach (var l in listeners.ToArray()) l(arg0); }
     }
 }
 
 namespace UnityEngine.EventSystems
 {
-    public class BaseEventData { }
-    public class PointerEventData : BaseEventData
-    {
-        public GameObject pointerEnter, pointerPress;
-        public Vector2 position;
-    }
-    public interface IEventSystemHandler { }
-    public interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
-    public interface IPointerDownHandler : IEventSystemHandler { void OnPointerDown(PointerEventData eventData); }
-    public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
-    public interface IPointerEnterHandler : IEventSystemHandler { void OnPointerEnter(PointerEventData eventData); }
-    public interface IPointerExitHandler : IEventSystemHandler { void OnPointerExit(PointerEventData eventData); }
+    public class PointerEventData { }
+    public interface IPointerClickHandler { void OnPointerClick(PointerEventData eventData); }
+    public interface IPointerEnterHandler { void OnPointerEnter(PointerEventData eventData); }
+    public interface IPointerExitHandler { void OnPointerExit(PointerEventData eventData); }
 
-    public class EventSystem : MonoBehaviour
+    public static class EventSystem
     {
-        public static EventSystem current;
-
         /// <summary>The stand-in's own: a mouse click on an object, as Unity sends it: enter,
-        /// down, up, click, exit, each to the nearest object upwards that handles it.</summary>
+        /// click, exit, each to the nearest object upwards that handles it.</summary>
         public static void Click(GameObject target)
         {
-            var data = new PointerEventData { pointerEnter = target, pointerPress = target };
+            var data = new PointerEventData();
             Send<IPointerEnterHandler>(target, h => h.OnPointerEnter(data));
-            Send<IPointerDownHandler>(target, h => h.OnPointerDown(data));
-            Send<IPointerUpHandler>(target, h => h.OnPointerUp(data));
             Send<IPointerClickHandler>(target, h => h.OnPointerClick(data));
             Send<IPointerExitHandler>(target, h => h.OnPointerExit(data));
         }
@@ -82,9 +67,6 @@ namespace UnityEngine.UI
     public class Graphic : MonoBehaviour
     {
         public Color color = Color.white;
-        public bool raycastTarget = true;
-        public RectTransform rectTransform => transform as RectTransform;
-        public void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale) => color.a = alpha;
     }
 
     public class MaskableGraphic : Graphic { }
@@ -92,29 +74,20 @@ namespace UnityEngine.UI
     public class Text : MaskableGraphic
     {
         public virtual string text { get; set; } = "";
-        public int fontSize = 14;
     }
 
     public class Image : MaskableGraphic
     {
-        public enum Type { Simple, Sliced, Tiled, Filled }
-        public enum FillMethod { Horizontal, Vertical, Radial90, Radial180, Radial360 }
+        public enum Type { Simple, Filled }
         public Sprite sprite;
         public Type type;
-        public FillMethod fillMethod = FillMethod.Radial360;
         float _fill = 1f;
         public float fillAmount { get => _fill; set => _fill = Mathf.Clamp01(value); }
-        public bool preserveAspect;
-        public void SetNativeSize() { }
     }
-
-    public class RawImage : MaskableGraphic { }
 
     public class Selectable : MonoBehaviour
     {
         public bool interactable = true;
-        public Graphic targetGraphic;
-        public bool IsInteractable() => interactable;
     }
 
     public class Button : Selectable, IPointerClickHandler
@@ -131,68 +104,35 @@ namespace UnityEngine.UI
     {
         public class ToggleEvent : UnityEvent<bool> { }
         public ToggleEvent onValueChanged = new ToggleEvent();
-        public Graphic graphic;
         bool _isOn;
         public bool isOn
         {
             get => _isOn;
             set { if (_isOn == value) return; _isOn = value; onValueChanged.Invoke(value); }
         }
-        public void SetIsOnWithoutNotify(bool value) => _isOn = value;
         public virtual void OnPointerClick(PointerEventData eventData)
         {
             if (isActiveAndEnabled && interactable) isOn = !isOn;
         }
     }
 
-    public class Slider : Selectable
-    {
-        public float value, minValue, maxValue = 1f;
-    }
-
-    public class Dropdown : Selectable
-    {
-        public class OptionData { public string text; public OptionData(string text) { this.text = text; } }
-        public List<OptionData> options = new List<OptionData>();
-        public int value;
-    }
-
-    public class InputField : Selectable
-    {
-        public class OnChangeEvent : UnityEvent<string> { }
-        public OnChangeEvent onValueChanged = new OnChangeEvent();
-        string _text = "";
-        public string text { get => _text; set { if (_text == value) return; _text = value ?? ""; onValueChanged.Invoke(_text); } }
-    }
-
-    public class CanvasScaler : Behaviour { }
-    public class GraphicRaycaster : Behaviour { }
-}
-
-namespace UnityEngine
-{
-    public class Canvas : Behaviour { public int sortingOrder; }
-    public class CanvasGroup : Behaviour { public float alpha = 1f; public bool interactable = true, blocksRaycasts = true; }
+    /// <summary>Only named by the scripts (a using static of its members).</summary>
+    public class Dropdown : Selectable { }
 }
 
 namespace UnityEngine.SceneManagement
 {
     using UnityEngine.Events;
 
-    public enum LoadSceneMode { Single, Additive }
-
     public struct Scene
     {
         public string name { get; internal set; }
-        public int buildIndex => 0;
-        public bool IsValid() => name != null;
     }
 
     public static class SceneManager
     {
         static Scene active = new Scene { name = "" };
         public static event UnityAction<Scene> sceneUnloaded;
-        public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
 
         public static Scene GetActiveScene() => active;
 
@@ -205,11 +145,7 @@ namespace UnityEngine.SceneManagement
             if (!string.IsNullOrEmpty(old.name)) sceneUnloaded?.Invoke(old);
             active = new Scene { name = sceneName };
             if (EngineHost.SceneBuilder == null || !EngineHost.SceneBuilder(sceneName))
-            {
                 Debug.LogError("Scene '" + sceneName + "' couldn't be loaded because it is not in this build; the scene ends");
-                return;
-            }
-            sceneLoaded?.Invoke(active, LoadSceneMode.Single);
         }
 
         /// <summary>Loads at the end of the frame, as Unity's asynchronous load.</summary>

@@ -31,6 +31,17 @@ public class RtlTests
         Assert.Equal(shown, RTLSupport.FixRTL(text, preserveNumbers, true));
     }
 
+    [Theory]
+    [InlineData("Hello שלום (abc) 42.5 world", "42.5 world (abc) םולש Hello")]   // the pair faces inwards around its run
+    [InlineData("שלום (world) 123", "123 (world) םולש")]
+    [InlineData("שלום f(x) abc", "f(x) abc םולש")]                          // a pair inside a left-to-right run stays in it
+    [InlineData("عام ٢٠٢٤", "٢٠٢٤ \uFEE1\uFE8E\uFECB")]                   // Arabic-Indic digits in their own order
+    [InlineData("بِسْمِ", "\uFEE2\u0650\uFEB4\u0652\uFE91\u0650")]             // each haraka after its letter
+    public void FixRTLKeepsBracketPairsDigitRunsAndHarakat(string text, string shown)
+    {
+        Assert.Equal(shown, RTLSupport.FixRTL(text, true, true));
+    }
+
     [Fact]
     public void FixRTLFollowsTheRightToLeftSettingUnlessForced()
     {

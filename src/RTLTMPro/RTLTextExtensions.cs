@@ -49,7 +49,15 @@ namespace RTLTMPro
         public static string FixLineRTL(this string line, bool preserveNumbers)
         {
             char[] chars = Shape(line).ToCharArray();
+
+            // A letter and its harakat are turned as one, so the marks stay after their letter once the line is reversed.
+            for (int start = 0, end; start < chars.Length; start = end + 1)
+            {
+                for (end = start; end + 1 < chars.Length && IsMark(chars[end + 1]); end++) { }
+                Array.Reverse(chars, start, end - start + 1);
+            }
             Array.Reverse(chars);
+            int[] partner = BracketPartners(chars);
 
             int i = 0;
             while (i < chars.Length)
@@ -61,11 +69,18 @@ namespace RTLTMPro
                     continue;
                 }
 
-                // A left-to-right run takes in the spaces and marks between its letters.
-                int end = i;
+                // A left-to-right run takes in the spaces and marks between its letters, and a bracket only with its partner.
+                int end = i, first = i, last = i;
                 for (int j = i + 1; j < chars.Length && !IsRTL(chars[j]) && (preserveNumbers || !char.IsDigit(chars[j])); j++)
-                    if (IsLTR(chars[j], preserveNumbers))
+                {
+                    if (partner[j] >= 0)
+                    {
+                        first = Math.Min(first, partner[j]);
+                        last = Math.Max(last, partner[j]);
+                    }
+                    if (IsLTR(chars[j], preserveNumbers) && first >= i && last <= j)
                         end = j;
+                }
 
                 Array.Reverse(chars, i, end - i + 1);
                 i = end + 1;
@@ -76,7 +91,7 @@ namespace RTLTMPro
 
         private static bool IsRTL(char c)
         {
-            return (c >= '\u0590' && c <= '\u08FF') || (c >= '\uFB1D' && c <= '\uFDFF') || (c >= '\uFE70' && c <= '\uFEFF');
+            return !char.IsDigit(c) && ((c >= '\u0590' && c <= '\u08FF') || (c >= '\uFB1D' && c <= '\uFDFF') || (c >= '\uFE70' && c <= '\uFEFF'));
         }
 
         private static bool IsLTR(char c, bool preserveNumbers)
@@ -88,6 +103,26 @@ namespace RTLTMPro
         {
             int k = "()[]{}<>".IndexOf(c);
             return k < 0 ? c : ")(][}{><"[k];
+        }
+
+        // The index of each bracket's partner in the reversed line, -1 where a character is no bracket of a pair.
+        private static int[] BracketPartners(char[] chars)
+        {
+            int[] partner = new int[chars.Length];
+            var open = new Stack<int>();
+            for (int i = 0; i < chars.Length; i++)
+            {
+                partner[i] = -1;
+                int k = ")]}>([{<".IndexOf(chars[i]);
+                if (k >= 0 && k < 4)
+                    open.Push(i);
+                else if (k >= 4 && open.Count > 0 && chars[open.Peek()] == ")]}>"[k - 4])
+                {
+                    partner[i] = open.Pop();
+                    partner[partner[i]] = i;
+                }
+            }
+            return partner;
         }
 
         // Arabic harakat are drawn over the letters and do not break the joining.

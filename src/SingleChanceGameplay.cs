@@ -75,11 +75,12 @@ public class SingleChanceGameplay : MonoBehaviour
 
     /// <summary>
     /// A number's button: stakes the selected chip on that number. The blank panel covers the
-    /// numbers while betting is closed, so a stake then is not taken.
+    /// numbers while betting is closed, so a stake then is not taken; nor is one that the balance
+    /// left after the stakes already placed can't cover.
     /// </summary>
     public void PlaceBet(string number)
     {
-        if (timerScript.blankPanel.activeSelf)
+        if (timerScript.blankPanel.activeSelf || ChiptriSingleChance.CurrentSelectedBetAmount > IPointBalance - totalbetamountget)
         {
             return;
         }

@@ -139,6 +139,21 @@ public class SingleChanceTests
         }
     }
 
+    // A stake is taken while the balance left after the stakes placed covers it, and refused past it.
+    [Fact]
+    public void StakePastTheBalanceIsRefused()
+    {
+        using var server = new GameServer();
+        var game = Load();
+        Assert.True(Until(() => At(game, 80)));
+        Click("500");
+        for (int i = 0; i < 20; i++) Click("Number2");
+        Click("Number5", "10", "Number2");
+        Assert.Equal("10000", TextOf("Stake2"));
+        Assert.Equal("0", TextOf("Stake5"));
+        Assert.Equal("10000", TextOf("TotalBet"));
+    }
+
     [Fact]
     public void WinIsZeroInASceneOfAnotherName()
     {

@@ -147,7 +147,7 @@ public class CardRoundTests
         Ticket(server, "T3", 12, 500, "0");
         Assert.True(EngineHost.RunUntil(() => manager.userCoinsText.text == "9500.00", 20, 0.25f));
 
-        // The silent logout ends the session on the server and asks for a login, with no message.
+        // The silent logout, once the server answers it, drops the stored token and asks for a login, with no message.
         manager.LogoutSilent();
         Assert.True(EngineHost.RunUntil(() => Obj("fakeUserPopup").activeSelf));
         Assert.False(PlayerPrefs.HasKey(Constant.Token));

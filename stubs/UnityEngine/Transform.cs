@@ -1,12 +1,11 @@
 // Stand-in for Unity's Transform and RectTransform: the hierarchy, positions, scale and Euler
 // angles (no rotation matrix: world position is the parents' positions added up).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         Transform _parent;
         internal readonly List<Transform> children = new List<Transform>();
@@ -18,7 +17,6 @@ namespace UnityEngine
         public Transform root => _parent == null ? this : _parent.root;
         public int childCount => children.Count;
         public Transform GetChild(int index) => children[index];
-        public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
 
         public void SetParent(Transform newParent) => SetParent(newParent, true);
         public void SetParent(Transform newParent, bool worldPositionStays)
@@ -34,17 +32,6 @@ namespace UnityEngine
         }
 
         public int GetSiblingIndex() => _parent == null ? EngineHost.RootIndex(this) : _parent.children.IndexOf(this);
-
-        public Transform Find(string n)
-        {
-            var t = this;
-            foreach (var part in n.Split('/'))
-            {
-                t = t.children.Find(c => c.name == part);
-                if (t == null) return null;
-            }
-            return t;
-        }
 
         public Vector3 position
         {

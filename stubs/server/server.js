@@ -4,12 +4,11 @@
 //    has players it runs rounds: the game id ("GameId" + "bettingGameId", or "gameId"), the draw time
 //    ("drawTime", or "draw_time") and the multiplier ("setX"), then "timer" 90..0 (one per tick), then
 //    "slot" with the drawn result (a card code "11".."34" or a digit "0".."9"), then RESULT_TICKS quiet
-//    ticks, then the next round. It answers "joinRoom" and records "bet", "setMode", "mode", "leave",
-//    "start".
+//    ticks, then the next round. It answers "joinRoom", "bet", "setMode", "mode", "leave" and "start".
 //  - HTTP under /api/ (every URL the scripts call), computed from what was recorded. Players are made
 //    on first sight with a wallet of 10000; there is no real sign-in: the Bearer token is the player id.
 // Money: a card-game ticket (POST api/test-card-data) and a single-chance socket "bet" take the stake
-// from the wallet (the card game's socket "bet" repeats its ticket, so it is only recorded). Wins: card
+// from the wallet (the card game's socket "bet" repeats its ticket, so it is only acknowledged). Wins: card
 // = stake on the drawn card x 10 x the round's multiplier; single chance = 9 x stake on the drawn
 // digit. A win reaches the wallet only when claimed: GET api/get-winning-amount claims the player's
 // tickets of that game sent with claim_status "1"; POST api/game_data_insert with claim_status 1
@@ -35,7 +34,7 @@ const ACES = [41, 42, 43, 44]; // only on 16-card tickets; never drawn
 const DIGITS = ['0', '1', '2', '3', '4', '5', '6', '7', '8', '9'];
 const CARD_MULTIPLIERS = [1, 1, 1, 1, 1, 2, 2, 3, 4, 5];
 
-const players = new Map(); // id -> { id, name, wallet, is_block, loggedIn }
+const players = new Map(); // id -> { id, name, wallet, is_block }
 const games = new Map(); // game id -> one round: multiplier, result, bets
 const rooms = new Map(); // gameName -> room
 let nextGameId = 1001;
@@ -55,7 +54,7 @@ function player(id, name) {
   id = String(id ?? '').trim();
   if (!id || id === '0') return null;
   let p = players.get(id);
-  if (!p) players.set(id, (p = { id, name: name || `player${id}`, wallet: START_WALLET, is_block: '0', loggedIn: true }));
+  if (!p) players.set(id, (p = { id, name: name || `player${id}`, wallet: START_WALLET, is_block: '0' }));
   else if (name) p.name = name;
   return p;
 }
@@ -69,7 +68,7 @@ function playerOfRequest(req, f) {
 function room(gameName) {
   if (!rooms.has(gameName)) {
     rooms.set(gameName, { _id: `room${rooms.size + 1}-${gameName}`, gameName, members: new Map(), mode: 'none',
-      game: null, lastDrawn: null, timer: 0, phase: 'idle', pause: 0, interval: null, forced: {}, starts: [] });
+      game: null, lastDrawn: null, timer: 0, phase: 'idle', pause: 0, interval: null, forced: {} });
   }
   return rooms.get(gameName);
 }
@@ -79,7 +78,7 @@ function newGame(r) {
   delete r.forced.x;
   const g = { id: nextGameId++, gameName: r.gameName, x, result: null, drawnAt: null,
     drawTime: hhmm(new Date(Date.now() + (ROUND_SECONDS + 1) * TICK_MS)),
-    bets: [], socketBets: [], modes: {}, gameData: [], executedBy: [],
+    bets: [],
     hot: { id: nextHotId++, player_id: '', win_type: x > 1 ? 'bonus' : 'none', game_name: r.gameName,
       is_x_executed: '0', win_price: `${x}x` } };
   games.set(g.id, g);
@@ -232,7 +231,6 @@ function onConnection(socket) {
     const d = payload(raw);
     const r = roomOf(socket, d);
     if (!r) return error(404, 'no such room');
-    r.starts.push({ socketID: socket.id, roomId: d.roomId, gameName: d.gameName, time: new Date() });
     if (!r.interval && r.members.size > 0) startLoop(r);
   });
 
@@ -247,10 +245,7 @@ function onConnection(socket) {
       bet = placeBet(g, p, d.cardValueSet, { source: 'socket', start_point: d.start_point, playerBetSum: d.playerBetSum });
     } else if (!g || g.result !== null) bet = 'betting is closed for this game';
     else if (!p || p.is_block === '1') bet = 'user is blocked or unknown';
-    else {
-      const cards = (Array.isArray(d.cardValueSet) ? d.cardValueSet : []).map((c) => ({ card: c.card, value: Number(c.value) || 0 }));
-      g.socketBets.push((bet = { playerId: p.id, cards, time: new Date() }));
-    }
+    else bet = { cards: (Array.isArray(d.cardValueSet) ? d.cardValueSet : []).map((c) => ({ value: Number(c.value) || 0 })) };
     if (typeof bet === 'string') return error(400, bet);
     socket.emit('betting', { status: 200, gameId: g.id, playerId: p.id, bet_amount: sum(bet.cards), walletBlance: String(p.wallet) });
   });
@@ -261,7 +256,6 @@ function onConnection(socket) {
     if (!r || !r.game) return error(404, 'no such room');
     const playerId = String(d.playerId ?? r.members.get(socket.id) ?? '');
     r.mode = d.mode ?? r.mode;
-    r.game.modes[playerId] = r.mode;
     socket.emit('mode', { roomId: r._id, playerId, gameId: r.game.id, mode: r.mode });
   };
   socket.on('setMode', onMode);
@@ -306,7 +300,6 @@ const routes = {
   '/api/logout': [['GET', 'POST'], (f, req) => {
     const p = playerOfRequest(req, f);
     if (!p) return fail(401, 'Unauthenticated');
-    p.loggedIn = false;
     return [200, { status: 200, message: 'Logged Out' }];
   }],
   // Read as IPAndPortStatus (status, port) and as HotListStatus (status, list: the last entry counts).
@@ -325,12 +318,11 @@ const routes = {
     if (typeof bet === 'string') return fail(bet === 'user is blocked' ? 403 : 400, bet);
     return ok({ ticketId: bet.ticketId, gameId: String(d.gameId), bet_amount: bet.stake, walletBlance: String(players.get(bet.playerId).wallet) });
   }],
-  // Form field "data" = the GameTicketHistory of a placed ticket; kept with the ticket.
+  // Form field "data" = the GameTicketHistory of a placed ticket.
   '/api/ticket-history': [['POST'], (f) => {
     const d = payload(f.data);
     const b = ticketFor(d.ticketId);
     if (!b) return fail(404, 'ticket not found');
-    b.history = d;
     return ok({ ticketId: b.ticketId });
   }],
   // The player's stakes in a game, per card in deck order ([] if none): form fields GameId, player_id.
@@ -357,16 +349,14 @@ const routes = {
     const g = rooms.get(CARD_GAME)?.lastDrawn; // only the card game calls it
     if (!g) return fail(404, 'no drawn game');
     g.hot.is_x_executed = '1';
-    g.executedBy.push(playerId);
     return ok({ player_id: playerId, game_id: g.id, win_price: g.hot.win_price });
   }],
-  // JSON {multiplier, gameID} or {value, gametransction} (or Item1, Item2): noted on the game's tickets.
+  // JSON {multiplier, gameID} or {value, gametransction} (or Item1, Item2): answers with the game's ticket count.
   '/api/winning-hotlist-x-update': [['POST'], (f) => {
     const multiplier = f.multiplier ?? f.value ?? f.Item1 ?? f.item1;
     const g = games.get(Number(f.gameID ?? f.gametransction ?? f.Item2 ?? f.item2));
     if (!g) return fail(404, 'game not found');
     const tickets = g.bets.filter((b) => b.ticketId !== undefined);
-    for (const b of tickets) b.x_update = multiplier;
     return ok({ game_id: g.id, multiplier, win_price: g.hot.win_price, updated: tickets.length });
   }],
   // JSON game data of a round; claim_status 1 claims the player's wins of that game (computed here).
@@ -374,18 +364,15 @@ const routes = {
     const g = games.get(Number(f.game_id));
     const p = player(f.playerId);
     if (!g || !p) return fail(404, 'game or player not found');
-    g.gameData.push({ ...f, time: new Date() });
     const credited = String(f.claim_status) === '1' ? claim(g, p.id, () => true) : 0;
     const win = sum(g.bets.filter((b) => b.playerId === p.id), 'win');
     return ok({ game_id: g.id, win_number: g.result, win_amount: win, credited, walletBlance: String(p.wallet) });
   }],
-  // Form field "data" = the client's played-bet results ({results: [...]}); each kept with its ticket.
+  // Form field "data" = the client's played-bet results ({results: [...]}); answers how many name a placed ticket.
   '/api/game-history-print-update': [['POST'], (f) => {
     const d = payload(f.data);
     const results = Array.isArray(d) ? d : Array.isArray(d.results) ? d.results : [];
-    const tickets = results.map((res) => [res && ticketFor(res.ticketId), res]).filter(([b]) => b);
-    for (const [b, res] of tickets) b.printResult = res;
-    return ok({ received: results.length, updated: tickets.length });
+    return ok({ received: results.length, updated: results.filter((res) => res && ticketFor(res.ticketId)).length });
   }],
   // Drawn results of a game (default the card game), newest first, as ApiResponse {list: ApiData[]}.
   '/api/result-history': [['GET', 'POST'], (f) => {

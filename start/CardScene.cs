@@ -139,13 +139,19 @@ public static partial class Scenes
         manager.dateTimeText = CardText(kit, "dateTime", canvas);
         manager.Winsound12 = winPopup.AddComponent<AudioSource>();
         manager.Winsound12.clip = CardClip("win");
-        CardButton(kit, "minimize", canvas, manager.Minimize);
-        CardButton(kit, "logout", canvas, manager.Logout);
+        var minimize = CardButton(kit, "minimize", canvas, manager.Minimize);
+        var logout = CardButton(kit, "logout", canvas, manager.Logout);
 
         // The timer follows the server's countdown.
         var timer = kit.Add<DorlalioRashiTimerController>("timer", canvas);
         var blockPanel = kit.Obj("blockPanel", canvas);
-        var inputBlocker = kit.Obj("inputBlocker", canvas);
+        // The input blocker, a raycast target over the whole canvas, is drawn over the board and the bet
+        // buttons; the right side (the info button) and the menu buttons are drawn over it.
+        var inputBlocker = kit.Add<Image>("inputBlocker", canvas).gameObject;
+        var blockerRect = (RectTransform)inputBlocker.transform;
+        blockerRect.anchorMin = Vector2.zero;
+        blockerRect.anchorMax = Vector2.one;
+        kit.DrawLast(inputBlocker, rightSide, minimize.gameObject, logout.gameObject);
         blockPanel.SetActive(false);
         inputBlocker.SetActive(false);
         SceneKit.Set(timer, "manager", manager);

@@ -29,8 +29,14 @@ public class SceneKit
     /// <summary>Sets a serialized field, as the scene file would.</summary>
     public static T Set<T>(T target, string field, object value) => EngineHost.Set(target, field, value);
 
+    readonly List<GameObject> drawnLast = new List<GameObject>();
+
+    /// <summary>Draws these after their siblings, in this order, once the scene is built.</summary>
+    public void DrawLast(params GameObject[] objects) => drawnLast.AddRange(objects);
+
     public void Done()
     {
+        foreach (var go in drawnLast) go.transform.SetAsLastSibling();
         foreach (var go in roots) go.SetActive(true);
     }
 }

@@ -119,6 +119,35 @@ public class CardRoundTests
         Assert.Equal("PLACE YOUR CHIPS!", timer.placeyourbet.text);
     }
 
+    // In real time, as the start runs, with the server's own pause after the draw: the win of the
+    // drawn game is fetched, shown and credited, and the draw's display is over, before the next round.
+    [Fact]
+    public void InRealTimeTheDrawEndsBeforeTheNextRound()
+    {
+        using var server = new GameServer(40, realPause: true);
+        Post(server, "test/next", new { gameName = "12CardPrint", result = "34", x = 1 });
+        PlayerPrefs.SetString("claim_status", "1");
+        var manager = Join();
+        var socket = DorlalioRashiSocketController.Instance;
+        var drawnGame = socket.GameId;
+        Ticket(server, "T4", 34, 10, "1");
+        Assert.True(EngineHost.RunUntil(() => !manager.canBet, 20, 0.25f));
+
+        string shown = null;
+        bool over = false;
+        var end = DateTime.Now.AddSeconds(45);
+        EngineHost.RunRealtime(() =>
+        {
+            if (shown == null && Obj("winPopup").activeSelf) shown = socket.GameId + ": " + Label("winAmount").text;
+            if (socket.GameId != drawnGame) return false;
+            over = shown != null && !DorlalioRashiTimerController.inst.isWheelRunning;
+            return DateTime.Now < end;
+        });
+        Assert.Equal(drawnGame + ": 100", shown);
+        Assert.True(over);
+        Assert.True(EngineHost.RunUntil(() => manager.userCoinsText.text == "10090.00", 10, 0.25f));
+    }
+
     [Fact]
     public void WithoutAutoClaimTheWinIsShownButNotCreditedAnd1xFlashesTheMultiplierImage()
     {

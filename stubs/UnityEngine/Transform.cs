@@ -31,6 +31,9 @@ namespace UnityEngine
             EngineHost.ActiveChanged(before);
         }
 
+        public void SetAsLastSibling() { if (_parent != null) { _parent.children.Remove(this); _parent.children.Add(this); } }
+        public bool IsChildOf(Transform parent) => this == parent || (_parent != null && _parent.IsChildOf(parent));
+
         public int GetSiblingIndex() => _parent == null ? EngineHost.RootIndex(this) : _parent.children.IndexOf(this);
 
         public Vector3 position
@@ -59,5 +62,8 @@ namespace UnityEngine
         }
     }
 
-    public class RectTransform : Transform { }
+    public class RectTransform : Transform
+    {
+        public Vector2 anchorMin = new Vector2(0.5f, 0.5f), anchorMax = new Vector2(0.5f, 0.5f);
+    }
 }

@@ -38,9 +38,15 @@ namespace UnityEngine.EventSystems
     public static class EventSystem
     {
         /// <summary>The stand-in's own: a mouse click on an object, as Unity sends it: enter,
-        /// click, exit, each to the nearest object upwards that handles it.</summary>
+        /// click, exit, each to the nearest object upwards that handles it. As Unity's raycast, an
+        /// active raycast target stretched over a parent of the object and drawn after it takes the click.</summary>
         public static void Click(GameObject target)
         {
+            var drawn = target.transform.root.SelfAndDescendants().ToList();
+            var cover = drawn.Skip(drawn.IndexOf(target.transform) + 1).LastOrDefault(t => t is RectTransform r
+                && r.anchorMin.Equals(Vector2.zero) && r.anchorMax.Equals(Vector2.one) && t.gameObject.activeInHierarchy
+                && t.GetComponent<UI.Graphic>() is UI.Graphic g && g.enabled && g.raycastTarget && target.transform.IsChildOf(t.parent));
+            if (cover != null) target = cover.gameObject;
             var data = new PointerEventData();
             Send<IPointerEnterHandler>(target, h => h.OnPointerEnter(data));
             Send<IPointerClickHandler>(target, h => h.OnPointerClick(data));
@@ -67,6 +73,7 @@ namespace UnityEngine.UI
     public class Graphic : MonoBehaviour
     {
         public Color color = Color.white;
+        public bool raycastTarget = true;
     }
 
     public class MaskableGraphic : Graphic { }

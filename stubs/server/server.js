@@ -3,8 +3,8 @@
 //  - Socket.IO (path /socket.io/): rooms by gameName ("12CardPrint", "singleChancePrint"). While a room
 //    has players it runs rounds: the game id ("GameId" + "bettingGameId", or "gameId"), the draw time
 //    ("drawTime", or "draw_time") and the multiplier ("setX"), then "timer" 90..0 (one per tick), then
-//    "slot" with the drawn result (a card code "11".."34" or a digit "0".."9"), then RESULT_TICKS quiet
-//    ticks, then the next round. It answers "joinRoom", "bet", "setMode", "mode", "leave" and "start".
+//    "slot" with the drawn result (a card code "11".."34" or a digit "0".."9"), then a quiet pause
+//    (RESULT_MS), then the next round. It answers "joinRoom", "bet", "setMode", "mode", "leave" and "start".
 //  - HTTP under /api/ (every URL the scripts call), computed from what was recorded. Players are made
 //    on first sight with a wallet of 10000; there is no real sign-in: the Bearer token is the player id.
 // Money: a card-game ticket (POST api/test-card-data) and a single-chance socket "bet" take the stake
@@ -16,7 +16,8 @@
 // Test hooks (JSON or form bodies): POST /test/block {player_id, is_block: 1 (default) or 0};
 // POST /test/next {gameName, result, x}: the room's next drawn result / the next round's multiplier
 // (single chance pays 9 x whatever its multiplier shows).
-// Settings: GAME_SERVER_PORT (default 3000), GAME_TICK_MS (length of one tick, default 1000).
+// Settings: GAME_SERVER_PORT (default 3000), GAME_TICK_MS (length of one countdown tick, default 1000),
+// GAME_RESULT_MS (the pause after "slot", default 25000; the tests shorten it, as they step engine time).
 'use strict';
 const http = require('http');
 const { Server } = require('socket.io');
@@ -25,7 +26,9 @@ const HOST = '127.0.0.1';
 const PORT = Number(process.env.GAME_SERVER_PORT) || 3000;
 const TICK_MS = Number(process.env.GAME_TICK_MS) || 1000;
 const ROUND_SECONDS = 90;
-const RESULT_TICKS = 15; // after "slot", while the clients show the draw
+// After "slot" the card game's client shows the draw in real time, whatever the tick: 1.5 s, the spin (7 to
+// 10 s), the win fetched 4 s later, its popup 1 s + 5 s. The next round waits until that is over.
+const RESULT_MS = Number(process.env.GAME_RESULT_MS) || 25000;
 const START_WALLET = 10000;
 const CARD_GAME = '12CardPrint';
 const SINGLE_GAME = 'singleChancePrint';
@@ -165,7 +168,7 @@ function tick(r) {
     if (r.timer >= 0) return io.to(r._id).emit('timer', r.timer);
     draw(r);
     r.phase = 'result';
-    r.pause = RESULT_TICKS;
+    r.pause = Math.ceil(RESULT_MS / TICK_MS);
     return;
   }
   r.pause -= 1;

@@ -46,6 +46,18 @@ public class CardRoundTests
         return DorlalioRashiManager.instance;
     }
 
+    // The card scene, joined with the next draw forced to card (at multiplier x) and a ticket of 10 on
+    // that card, run until betting closes.
+    static DorlalioRashiManager JoinWithATicketUntilTheClose(GameServer server, string ticketId, int card, int x, string claimStatus)
+    {
+        Post(server, "test/next", new { gameName = "12CardPrint", result = card.ToString(), x });
+        PlayerPrefs.SetString("claim_status", claimStatus);
+        var manager = Join();
+        Ticket(server, ticketId, card, 10, claimStatus);
+        Assert.True(EngineHost.RunUntil(() => !manager.canBet, 20, 0.25f));
+        return manager;
+    }
+
     // The 1-based slot a wheel of n slots shows: slot k stops at -(k - 1) * 360 / n - 180 / n.
     static int Slot(Transform wheel, int n) => (int)Math.Round((360 - wheel.eulerAngles.z) * n / 360 - 0.5f) % n + 1;
 
@@ -87,13 +99,9 @@ public class CardRoundTests
     public void TheDrawStopsTheWheelOnTheCardAndCreditsTheClaimedWin()
     {
         using var server = new GameServer(100);
-        Post(server, "test/next", new { gameName = "12CardPrint", result = "23", x = 2 });
-        PlayerPrefs.SetString("claim_status", "1");
-        var manager = Join();
+        var manager = JoinWithATicketUntilTheClose(server, "T1", 23, 2, "1");
         var socket = DorlalioRashiSocketController.Instance;
         var drawnGame = socket.GameId;
-        Ticket(server, "T1", 23, 10, "1");
-        Assert.True(EngineHost.RunUntil(() => !manager.canBet, 20, 0.25f));
         var before = manager.totalUserCoins;
 
         Assert.True(EngineHost.RunUntil(() => Label("totalWin").text == "200", 20, 0.25f));
@@ -125,13 +133,9 @@ public class CardRoundTests
     public void InRealTimeTheDrawEndsBeforeTheNextRound()
     {
         using var server = new GameServer(40, realPause: true);
-        Post(server, "test/next", new { gameName = "12CardPrint", result = "34", x = 1 });
-        PlayerPrefs.SetString("claim_status", "1");
-        var manager = Join();
+        var manager = JoinWithATicketUntilTheClose(server, "T4", 34, 1, "1");
         var socket = DorlalioRashiSocketController.Instance;
         var drawnGame = socket.GameId;
-        Ticket(server, "T4", 34, 10, "1");
-        Assert.True(EngineHost.RunUntil(() => !manager.canBet, 20, 0.25f));
 
         string shown = null;
         bool over = false;
@@ -152,11 +156,7 @@ public class CardRoundTests
     public void WithoutAutoClaimTheWinIsShownButNotCreditedAnd1xFlashesTheMultiplierImage()
     {
         using var server = new GameServer(100);
-        Post(server, "test/next", new { gameName = "12CardPrint", result = "11", x = 1 });
-        PlayerPrefs.SetString("claim_status", "0");
-        var manager = Join();
-        Ticket(server, "T2", 11, 10, "0");
-        Assert.True(EngineHost.RunUntil(() => !manager.canBet, 20, 0.25f));
+        var manager = JoinWithATicketUntilTheClose(server, "T2", 11, 1, "0");
         var before = manager.userCoinsText.text;
 
         Assert.True(EngineHost.RunUntil(() => Obj("multiplierImage").activeSelf, 20, 0.25f));

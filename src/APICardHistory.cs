@@ -22,7 +22,7 @@ public class APICardHistory : MonoBehaviour
         WWWForm form = new WWWForm();
         form.AddField("win_card", result);
         form.AddField("game_name", "12CardPrint");
-        UnityWebRequest request = UnityWebRequest.Post(Constant.KIBaseURL + "result-history", form);
+        using UnityWebRequest request = UnityWebRequest.Post(Constant.KIBaseURL + "result-history", form);
         yield return request.SendWebRequest();
 
         if (request.result == UnityWebRequest.Result.Success)

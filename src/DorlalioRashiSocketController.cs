@@ -383,7 +383,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
 
     IEnumerator DownloadIPAndPort()
     {
-        var request = UnityWebRequest.Get(DorlalioRashiManager.instance.apiData.ipAndPortApi);
+        using var request = UnityWebRequest.Get(DorlalioRashiManager.instance.apiData.ipAndPortApi);
         yield return request.SendWebRequest();
         try
         {
@@ -425,7 +425,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
     public string is_x_excuted = "1";
     public IEnumerator DownloadMode(Action onComplete = null)
     {
-        var request = UnityWebRequest.Get(DorlalioRashiManager.instance.apiData.ipAndPortApi);
+        using var request = UnityWebRequest.Get(DorlalioRashiManager.instance.apiData.ipAndPortApi);
         yield return request.SendWebRequest();
 
         if (request.result == UnityWebRequest.Result.Success) // Check for success before parsing
@@ -440,7 +440,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
                     var lastHot = mode.list.LastOrDefault();
                     if (lastHot != null)
                     {
-                        if (lastHot.game_name == "jeetojokerprint")
+                        if (lastHot.game_name == "12CardPrint")
                         {
                             setMode.mode = lastHot.win_type;
                             win_price = lastHot.win_price;

@@ -103,6 +103,9 @@ public class CardRoundTests
         var socket = DorlalioRashiSocketController.Instance;
         var drawnGame = socket.GameId;
         var before = manager.totalUserCoins;
+        // As if this round's multiplier had been missed: the draw's mode download brings it.
+        socket.win_price = "1x";
+        socket.is_x_excuted = "1";
 
         Assert.True(EngineHost.RunUntil(() => Label("totalWin").text == "200", 20, 0.25f));
         Assert.Equal(2, (Slot(Obj("outerWheel").transform, 12) - 1) % 3 + 1);
@@ -125,6 +128,15 @@ public class CardRoundTests
         Assert.True(EngineHost.RunUntil(() => timer.timerText.text == "85", 10, 0.25f));
         Assert.NotEqual(drawnGame, socket.GameId);
         Assert.Equal("PLACE YOUR CHIPS!", timer.placeyourbet.text);
+
+        // A win-amount request that fails shows and credits no win, not the last one again.
+        var coins = manager.userCoinsText.text;
+        Constant.KIBaseURL = "http://127.0.0.1:1/api/";
+        Label("winAmount").text = "";
+        manager.StartCoroutine(manager.ShowWinAmount(0));
+        Assert.True(EngineHost.RunUntil(() => Label("winAmount").text != "", 10, 0.25f));
+        Assert.Equal("0", Label("winAmount").text);
+        Assert.Equal(coins, manager.userCoinsText.text);
     }
 
     // In real time, as the start runs, with the server's own pause after the draw: the win of the

@@ -183,7 +183,7 @@ namespace DorlalioRashiTimer
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
 
-            UnityWebRequest request = UnityWebRequest.Post(url, form);
+            using UnityWebRequest request = UnityWebRequest.Post(url, form);
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
             yield return request.SendWebRequest();
 
@@ -418,7 +418,7 @@ namespace DorlalioRashiTimer
             string jsonData = JsonConvert.SerializeObject(new { multiplier = multiplier, gameID = gameID });
 
             // Setup the POST request with JSON payload
-            var request = new UnityWebRequest(url, "POST");
+            using var request = new UnityWebRequest(url, "POST");
             byte[] bodyRaw = new UTF8Encoding().GetBytes(jsonData);
             request.uploadHandler = new UploadHandlerRaw(bodyRaw);
             request.downloadHandler = new DownloadHandlerBuffer();
@@ -474,7 +474,7 @@ namespace DorlalioRashiTimer
             // Create a UnityWebRequest with POST method
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
-            UnityWebRequest request = UnityWebRequest.Post(url, form);
+            using UnityWebRequest request = UnityWebRequest.Post(url, form);
 
             // Set the content type header
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
@@ -576,7 +576,7 @@ namespace DorlalioRashiTimer
             }
 
             // Create a UnityWebRequest with the specified URL and form data
-            UnityWebRequest request = UnityWebRequest.Post(url, form);
+            using UnityWebRequest request = UnityWebRequest.Post(url, form);
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
 
             // Send the request

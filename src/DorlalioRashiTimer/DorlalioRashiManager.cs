@@ -177,7 +177,7 @@ namespace DorlalioRashiTimer
         public IEnumerator LogOutRutine(string token, bool isSilent)
         {
             loadingPanel.SetActive(true);
-            UnityWebRequest request = UnityWebRequest.Get(DorlalioRashiManager.instance.apiData.logOutApi);
+            using UnityWebRequest request = UnityWebRequest.Get(DorlalioRashiManager.instance.apiData.logOutApi);
             request.SetRequestHeader("Authorization", "Bearer " + token);
 
             yield return request.SendWebRequest();
@@ -336,13 +336,13 @@ namespace DorlalioRashiTimer
             // back to the balance only while canBet is true. After TimerEnd, placed stakes
             // therefore stay deducted.
             removeHandlers.Clear();
+            removeCount = 0;
             ButtonHandlers.ForEach((x) => { x.Clear(); });
             if (!canBet)
             {
                 return;
             }
 
-            removeCount = 0;
             if (totalBet > 0)
             {
                 totalUserCoins += totalBet;
@@ -454,7 +454,7 @@ namespace DorlalioRashiTimer
                 sttt = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.win_price;
             }
 
-            if (sttt != "1x")
+            if (!string.IsNullOrEmpty(sttt) && sttt != "1x")
             {
                 multiplierObject.SetActive(true);
 
@@ -532,7 +532,7 @@ namespace DorlalioRashiTimer
         {
             // Reset calls this with delay false, so the wallet refreshes at once.
             if (delay) { yield return new WaitForSeconds(4); }
-            UnityWebRequest request = UnityWebRequest.Get(DorlalioRashiManager.instance.apiData.userDetailsApi);
+            using UnityWebRequest request = UnityWebRequest.Get(DorlalioRashiManager.instance.apiData.userDetailsApi);
             _token = PlayerPrefs.GetString("token");
             request.SetRequestHeader("Authorization", "Bearer " + _token);
 
@@ -575,8 +575,9 @@ namespace DorlalioRashiTimer
         {
              
                 // Uses the socket controller's winNumber, not the letter code set in
-                // StartSpinning.
-                UnityWebRequest request = UnityWebRequest.Get(string.Format("{0}get-winning-amount?player_id={1}&game_id={2}&win_number={3}&game_name=jeetoJoker", Constant.KIBaseURL, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.joinRoomData.playerId, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.GameId, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.winNumber));
+                // StartSpinning. A failed request leaves no win, not the last round's.
+                winAmountFromAPI = 0;
+                using UnityWebRequest request = UnityWebRequest.Get(string.Format("{0}get-winning-amount?player_id={1}&game_id={2}&win_number={3}&game_name=jeetoJoker", Constant.KIBaseURL, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.joinRoomData.playerId, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.GameId, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.winNumber));
                 yield return request.SendWebRequest();
                 if (request.result == UnityWebRequest.Result.Success)
                 {
@@ -645,7 +646,7 @@ namespace DorlalioRashiTimer
 
             var form = new WWWForm();
             form.AddField("data", arrayString);
-            UnityWebRequest request = UnityWebRequest.Post(url, form);
+            using UnityWebRequest request = UnityWebRequest.Post(url, form);
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
             yield return request.SendWebRequest();
 
@@ -666,7 +667,7 @@ namespace DorlalioRashiTimer
         {
             WWWForm form = new WWWForm();
             form.AddField("player_id", DevCommon.Singleton<DorlalioRashiSocketController>.Instance.joinRoomData.playerId);
-            UnityWebRequest request = UnityWebRequest.Post(Constant.KIBaseURL + "winner-hotlist-execution", form);
+            using UnityWebRequest request = UnityWebRequest.Post(Constant.KIBaseURL + "winner-hotlist-execution", form);
             yield return request.SendWebRequest();
         }
         public void Initialize(string userName, int totalCoins)

@@ -96,14 +96,15 @@ namespace DorlalioRashiTimer
             pdfMgr.CloseDocument();
             try
             {
-                // Printing runs on a worker thread so the frame loop is not held up. Print errors
-                // are swallowed, so betButton is re-enabled whether or not printing succeeds. The
+                // Printing runs on a worker thread so the frame loop is not held up. A print error
+                // is shown, and betButton is re-enabled whether or not printing succeeds. The
                 // code after await resumes through Unity's synchronization context, which puts the
                 // button change on the main thread.
                 await Task.Run(() => { pdfMgr.PrintTicketDirect(); });
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                DorlalioRashiManager.instance.ShowMessage("Ticket not printed: " + e.Message);
             }
 
             stopwatch.Stop();
@@ -147,8 +148,9 @@ namespace DorlalioRashiTimer
             {
                 await Task.Run(() => { pdfMgr.PrintPdf(); });
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                DorlalioRashiManager.instance.ShowMessage("Ticket not printed: " + e.Message);
             }
 
             stopwatch.Stop();

@@ -187,7 +187,7 @@ namespace DorlalioRashiTimer
         /// </summary>
         private IEnumerator CheckUserBlocked()
         {
-            UnityWebRequest uwr = UnityWebRequest.Get(Constant.KIBaseURL + "user-details");
+            using UnityWebRequest uwr = UnityWebRequest.Get(Constant.KIBaseURL + "user-details");
             uwr.SetRequestHeader("Authorization", "Bearer " + PlayerPrefs.GetString(Constant.Token));
             yield return uwr.SendWebRequest();
             if (uwr.result == UnityWebRequest.Result.Success)
@@ -214,13 +214,13 @@ namespace DorlalioRashiTimer
         /// </summary>
         private IEnumerator getLogoutRequest()
         {
-            UnityWebRequest uwr = UnityWebRequest.Get(Constant.KIBaseURL + "logout");
+            using UnityWebRequest uwr = UnityWebRequest.Get(Constant.KIBaseURL + "logout");
             uwr.SetRequestHeader("Authorization", "Bearer " + PlayerPrefs.GetString(Constants.Token));
             yield return uwr.SendWebRequest();
             if (uwr.result == UnityWebRequest.Result.Success)
             {
-                string json = Encoding.UTF8.GetString(uwr.downloadHandler.data, 3, uwr.downloadHandler.data.Length - 3);
-                JSONNode results = JSON.Parse(uwr.downloadHandler.text);
+                string json = Encoding.UTF8.GetString(uwr.downloadHandler.data).TrimStart('\uFEFF');
+                JSONNode results = JSON.Parse(json);
                 if (results["message"].Equals("Logged Out"))
                 {
                     PlayerPrefs.SetInt(Constants.LoginStatus, 0);
@@ -258,11 +258,11 @@ namespace DorlalioRashiTimer
 
         /// <summary>
         /// Unity calls Reset in the editor when the component is added or reset. Because timeSpend
-        /// starts at 0, that call runs StopTimer.
+        /// starts at 0, that call runs StopTimer once the texts it writes are assigned.
         /// </summary>
         private void Reset()
         {
-            if (timeSpend <= 0)
+            if (timeSpend <= 0 && timerText != null && placeyourbet != null)
             {
                 StopTimer();
             }

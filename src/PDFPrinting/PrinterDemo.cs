@@ -86,7 +86,14 @@ namespace PDFPrinting
 
         public void PrintData(byte[] bytes)
         {
-            TicketPrinter.Printer.Print(bytes, ticketFileName);
+            try
+            {
+                TicketPrinter.Printer.Print(bytes, ticketFileName);
+            }
+            catch (System.Exception e)
+            {
+                DorlalioRashiManager.instance.ShowMessage("Ticket not printed: " + e.Message);
+            }
         }
     }
 }

@@ -191,11 +191,12 @@ namespace bravivik
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
 
-            UnityWebRequest request = UnityWebRequest.Post(url, form);
+            using UnityWebRequest request = UnityWebRequest.Post(url, form);
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
             yield return request.SendWebRequest();
             if (request.result == UnityWebRequest.Result.ConnectionError || request.result == UnityWebRequest.Result.ProtocolError)
             {
+                Debug.LogError("Error sending request: " + request.error);
             }
             else
             {
@@ -371,7 +372,7 @@ namespace bravivik
         {
             string url = Constant.KIBaseURL + "winning-hotlist-x-update";
             var Data2 = JsonConvert.SerializeObject(new { value = multiplier,gametransction= gameID });
-            UnityWebRequest request = new UnityWebRequest(url, "POST");
+            using UnityWebRequest request = new UnityWebRequest(url, "POST");
             byte[] bodyRaw = (new System.Text.UTF8Encoding()).GetBytes(Data2);
             request.uploadHandler = new UploadHandlerRaw(bodyRaw);
             request.downloadHandler = new DownloadHandlerBuffer();
@@ -412,7 +413,7 @@ namespace bravivik
             string url = DorlalioRashiManager.instance.apiData.testCardDataApi;
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
-            UnityWebRequest request = UnityWebRequest.Post(url, form);
+            using UnityWebRequest request = UnityWebRequest.Post(url, form);
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
 
             printer12card.betButton.interactable = false;
@@ -495,14 +496,14 @@ namespace bravivik
                 form.AddField(field.Key, field.Value);
             }
 
-            UnityWebRequest request = UnityWebRequest.Post(url, form);
+            using UnityWebRequest request = UnityWebRequest.Post(url, form);
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
 
             yield return request.SendWebRequest();
 
             if (request.result == UnityWebRequest.Result.ConnectionError || request.result == UnityWebRequest.Result.ProtocolError)
             {
-
+                Debug.LogError("Error sending request: " + request.error);
             }
             else
             {

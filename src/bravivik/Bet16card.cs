@@ -100,7 +100,7 @@ namespace bravivik
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
 
-            UnityWebRequest request = UnityWebRequest.Post(url, form);
+            using UnityWebRequest request = UnityWebRequest.Post(url, form);
             // The body is form-encoded, with the JSON carried in a single "data" field.
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
 
@@ -158,7 +158,6 @@ namespace bravivik
                 return;
             }
 
-            var parsedData = JsonConvert.DeserializeObject<List<Newtonsoft.Json.Linq.JObject>>(DorlalioRashiManager.instance.userbetdata);
             usernameTerminal = DorlalioRashiManager.instance.userNameText.text;
 
             if (float.TryParse(DorlalioRashiManager.instance.userCoinsText.text, out float userCoinsFloat))
@@ -192,6 +191,7 @@ namespace bravivik
 
             if (DorlalioRashiManager.instance.userbetdata == null) return;
 
+            var parsedData = JsonConvert.DeserializeObject<List<Newtonsoft.Json.Linq.JObject>>(DorlalioRashiManager.instance.userbetdata);
             var mappedData = new List<Newtonsoft.Json.Linq.JObject>();
 
             foreach (var item in parsedData)
@@ -327,7 +327,7 @@ namespace bravivik
             var requestData = new ab<string, string>(multiplier, gameID); //  request data with multiplier and gameID
             string jsonData = JsonConvert.SerializeObject(requestData);
 
-            UnityWebRequest request = new UnityWebRequest(apiUrl, "POST");
+            using UnityWebRequest request = new UnityWebRequest(apiUrl, "POST");
             byte[] bodyRaw = new UTF8Encoding().GetBytes(jsonData);
             request.uploadHandler = new UploadHandlerRaw(bodyRaw);
             request.downloadHandler = new DownloadHandlerBuffer();
@@ -426,7 +426,7 @@ namespace bravivik
             string url = DorlalioRashiManager.instance.apiData.testCardDataApi;
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
-            UnityWebRequest request = UnityWebRequest.Post(url, form);
+            using UnityWebRequest request = UnityWebRequest.Post(url, form);
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
 
             // The button stays disabled while the request is in flight and is re-enabled whatever
@@ -516,7 +516,7 @@ namespace bravivik
             {
                 form.AddField(field.Key, field.Value);
             }
-            UnityWebRequest request = UnityWebRequest.Post(url, form);
+            using UnityWebRequest request = UnityWebRequest.Post(url, form);
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
             yield return request.SendWebRequest();
 

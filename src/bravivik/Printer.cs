@@ -98,12 +98,13 @@ namespace bravivik
                     pdfMgr.PrintTicketDirect();
                 });
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                DorlalioRashiManager.instance.ShowMessage("Ticket not printed: " + ex.Message);
             }
 
             stopwatch.Stop();
-            // Reached whether or not printing threw, because print exceptions are swallowed above.
+            // Reached whether or not printing threw; a print error is shown above.
             betButton.interactable = true;
         }
 
@@ -271,8 +272,9 @@ namespace bravivik
                     pdfMgr.PrintPdf();
                 });
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                DorlalioRashiManager.instance.ShowMessage("Ticket not printed: " + ex.Message);
             }
 
             stopwatch.Stop();

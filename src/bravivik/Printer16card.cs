@@ -64,8 +64,9 @@ namespace bravivik
             {
                 await Task.Run(() => { pdfMgr.PrintTicketDirect(); });
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                DorlalioRashiManager.instance.ShowMessage("Ticket not printed: " + e.Message);
             }
             betButton16card.interactable = true;
         }

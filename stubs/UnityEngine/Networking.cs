@@ -47,7 +47,7 @@ namespace UnityEngine.Networking
         internal void Done() => Complete();
     }
 
-    public class UnityWebRequest
+    public class UnityWebRequest : IDisposable
     {
         public enum Result { InProgress, Success, ConnectionError, ProtocolError }
 
@@ -74,6 +74,14 @@ namespace UnityEngine.Networking
         }
 
         public void SetRequestHeader(string name, string value) => headers[name] = value;
+
+        /// <summary>Releases the request's handlers, as Unity disposes them with the request.</summary>
+        public void Dispose()
+        {
+            uploadHandler = null;
+            downloadHandler = null;
+            certificateHandler = null;
+        }
 
         public UnityWebRequestAsyncOperation SendWebRequest()
         {

@@ -49,9 +49,8 @@ const pad = (n) => String(n).padStart(2, '0');
 const hhmm = (d) => `${pad(d.getHours())}:${pad(d.getMinutes())}`;
 const stamp = (d) => `${d.getFullYear()}-${pad(d.getMonth() + 1)}-${pad(d.getDate())} ${hhmm(d)}:${pad(d.getSeconds())}`;
 const sum = (list, key = 'value') => list.reduce((a, c) => a + c[key], 0);
-// The HTTP side of the scripts names the card game jeetoJoker, jeetoJokerPrint, jeetojokerprint, 16CardPrint.
+// The HTTP side of the scripts names the card game jeetoJoker, jeetoJokerPrint, 16CardPrint.
 const roomName = (name) => (/single|triple/i.test(name || '') ? SINGLE_GAME : CARD_GAME);
-const httpName = (name) => (name === CARD_GAME ? 'jeetojokerprint' : name);
 
 function player(id, name) {
   id = String(id ?? '').trim();
@@ -308,7 +307,7 @@ const routes = {
   // Read as IPAndPortStatus (status, port) and as HotListStatus (status, list: the last entry counts).
   '/api/ip-and-port': [['GET', 'POST'], () => {
     const list = [SINGLE_GAME, CARD_GAME].map((n) => rooms.get(n)).filter((r) => r && r.game) // card game last
-      .map((r) => ({ ...r.game.hot, game_name: httpName(r.gameName) }));
+      .map((r) => r.game.hot);
     return ok({ port: { ip: HOST, port: PORT }, list });
   }],
   // A card-game ticket: form field "data" = {ticketId, gameId, userId, gamename, bonus_spin, claim_status, cardValueSet}.

@@ -192,7 +192,7 @@ public class SingleChanceGameplay : MonoBehaviour
 
     private IEnumerator GetUserDetails()
     {
-        UnityWebRequest request = UnityWebRequest.Get(Constant.KIBaseURL + "user-details");
+        using UnityWebRequest request = UnityWebRequest.Get(Constant.KIBaseURL + "user-details");
         request.SetRequestHeader("Authorization", "Bearer " + PlayerPrefs.GetString(Constant.Token));
         yield return request.SendWebRequest();
 

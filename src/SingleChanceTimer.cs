@@ -138,7 +138,7 @@ public class SingleChanceTimer : MonoBehaviour
 
     IEnumerator CheckUserBlocked()
     {
-        UnityWebRequest uwr = UnityWebRequest.Get(Constant.KIBaseURL + "user-details");
+        using UnityWebRequest uwr = UnityWebRequest.Get(Constant.KIBaseURL + "user-details");
         uwr.SetRequestHeader("Authorization", "Bearer " + PlayerPrefs.GetString(Constant.Token));
         yield return uwr.SendWebRequest();
 

@@ -188,18 +188,39 @@ public class SingleChanceTests
         observer.Close();
     }
 
+    // Loading the scene again closes the old connection: the room holds the new one and an observer.
     [Fact]
-    public void DisconnectRemovesOnlyTheTimerListener()
+    public void LoadingTheSceneAgainClosesTheOldConnection()
     {
         using var server = new GameServer(20);
         var game = Load();
         Assert.True(Until(() => At(game, 80)));
-        Find("SingleChanceSocketManager").GetComponent<SingleChanceSocketManager>().DisconnectSocket();
-        Assert.Null(SingleChanceSocketManager.Core);
-        var frozen = game.timerScript.timerText.text;
-        Constant.ResultNumber = null;
-        Assert.True(Until(() => Constant.ResultNumber != null));
-        Assert.Equal(frozen, game.timerScript.timerText.text);
+        int occupancy = 0;
+        var observer = new SocketManager(new Uri(server.Url + "socket.io/"));
+        observer.Socket.On("updatedRoom", (s, p, a) => occupancy = (int)JObject.Parse(p.RemoveEventName(true))["occupancy"]);
+        observer.Socket.Emit("joinRoom", new Dictionary<string, object> { ["playerId"] = "2", ["gameName"] = "singleChancePrint" });
+        Assert.True(Until(() => occupancy == 2));
+        occupancy = 0;
+        game = Load();
+        Assert.True(Until(() => occupancy == 2 && At(game, 80)));
+        observer.Close();
+    }
+
+    // After a dropped connection the game joins again and handles each event once: one bet at the close.
+    [Fact]
+    public void AReconnectJoinsAgainAndBetsOnce()
+    {
+        using var server = new GameServer(100);
+        Post(server, "test/next", new { gameName = "singleChancePrint", result = "7" });
+        var game = Load();
+        Assert.True(Until(() => At(game, 85)));
+        int connects = 0;
+        SingleChanceSocketManager.Core.Socket.On(SocketIOEventTypes.Connect, (s, p, a) => connects++);
+        Post(server, "test/drop", new { });
+        Assert.True(Until(() => connects == 1));
+        Click("50", "Number3");
+        Assert.True(Until(() => game.tResult.text == "7"));
+        Assert.Equal(10000 - 50, Wallet(server));
     }
 
     // Job 17: the result box fills its slots newest first and leaves the others; the close resets

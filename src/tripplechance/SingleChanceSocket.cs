@@ -27,7 +27,7 @@ namespace tripplechance
     {
         /// <summary>
         /// Static, so every handler and DisconnectSocket share one connection; Connect replaces it
-        /// on each Start and DisconnectSocket sets it to null.
+        /// on each Start and DisconnectSocket closes it and sets it to null.
         /// </summary>
         public static SocketManager Core = null;
         public static SocketManager NspCore = null;
@@ -71,13 +71,13 @@ namespace tripplechance
         /// <summary>
         /// Builds the endpoint from socketLink with exactly one slash before "socket.io/", e.g.
         /// "host:3000" and "host:3000/" both become "host:3000/socket.io/". The slash test runs on
-        /// the untrimmed link, so trailing whitespace after a slash still adds a second slash.
+        /// the trimmed link, as it is appended.
         /// </summary>
         private void Connect()
         {
             StringBuilder Ip = new StringBuilder();
             Ip.Append(socketLink.Trim());
-            if (socketLink.EndsWith("/"))
+            if (socketLink.Trim().EndsWith("/"))
             {
                 Ip.Append("socket.io/");
             }
@@ -104,12 +104,19 @@ namespace tripplechance
         }
         /// <summary>
         /// Game listeners are registered only once the connection is up, and the room join is sent
-        /// last so no reply arrives before its handler exists. Each reconnect registers them again.
+        /// last so no reply arrives before its handler exists. A reconnect only joins the room again.
         /// </summary>
         void onConnected(Socket socket, Packet packet, params object[] args)
         {
+            if (listenersAdded)
+            {
+                EmmiteJoinRoom();
+                return;
+            }
+            listenersAdded = true;
             AddAllListner();
         }
+        bool listenersAdded;
 
         private void AddAllListner()
         {
@@ -450,7 +457,7 @@ namespace tripplechance
         {
             string apiUrl = Constant.KIBaseURL + "game_data_insert";
             Debug.Log("Game Data Insert URL : " + apiUrl);
-            var request = new UnityWebRequest(apiUrl, "POST");
+            using var request = new UnityWebRequest(apiUrl, "POST");
             string jsonData = JsonConvert.SerializeObject(new SingleChanceGameDataInsertClass
             {
                 playerId = playerId,
@@ -498,9 +505,9 @@ namespace tripplechance
 
 
         /// <summary>
-        /// Removes only the timer listener before the manager is dropped, so a late tick cannot
-        /// reach a destroyed scene. The other listeners stay registered and the socket is not
-        /// closed here. Any error from the socket during the Off call is ignored.
+        /// Removes the timer listener and closes the socket before the manager is dropped, so a late
+        /// tick cannot reach a destroyed scene. Any error from the socket during the Off or Close
+        /// call is ignored.
         /// </summary>
         public void DisconnectSocket()
         {
@@ -512,6 +519,7 @@ namespace tripplechance
                     {
                         Core.Socket.Off("timer", Timer); 
                     }
+                    Core.Close();
                 }
                 catch (Exception)
                 {

@@ -391,6 +391,11 @@ const routes = {
     p.is_block = String(f.is_block ?? '1') === '0' ? '0' : '1';
     return ok({ player_id: p.id, is_block: p.is_block });
   }],
+  // Cuts every client's WebSocket, as a network failure does: the clients reconnect.
+  '/test/drop': [['POST'], () => {
+    for (const socket of io.sockets.sockets.values()) socket.conn.transport.socket.terminate();
+    return ok({});
+  }],
   '/test/next': [['POST'], (f) => {
     const r = room(roomName(f.gameName ?? f.game_name));
     const valid = r.gameName === SINGLE_GAME ? DIGITS : CARDS.map(String);

@@ -15,7 +15,7 @@
 // claims all of the player's wins of that game.
 // Test hooks (JSON or form bodies): POST /test/block {player_id, is_block: 1 (default) or 0};
 // POST /test/next {gameName, result, x}: the room's next drawn result / the next round's multiplier
-// (single chance pays 9 x whatever its multiplier shows).
+// (single chance pays 9 x whatever its multiplier shows); POST /test/drop: every client's WebSocket is cut.
 // Settings: GAME_SERVER_PORT (default 3000), GAME_TICK_MS (length of one countdown tick, default 1000),
 // GAME_RESULT_MS (the pause after "slot", default 25000; the tests shorten it, as they step engine time).
 'use strict';

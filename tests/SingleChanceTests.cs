@@ -168,6 +168,15 @@ public class SingleChanceTests
         Assert.Equal("0", game.tWin.text);
     }
 
+    // Player 2 in the single-chance room, reporting the room's occupancy on each update.
+    static SocketManager Observer(GameServer server, Action<int> occupancy)
+    {
+        var observer = new SocketManager(new Uri(server.Url + "socket.io/"));
+        observer.Socket.On("updatedRoom", (s, p, a) => occupancy((int)JObject.Parse(p.RemoveEventName(true))["occupancy"]));
+        observer.Socket.Emit("joinRoom", new Dictionary<string, object> { ["playerId"] = "2", ["gameName"] = "singleChancePrint" });
+        return observer;
+    }
+
     // Job 16: a blocked user goes back to the dashboard, leaving the room.
     [Fact]
     public void BlockedUserLeavesTheRoomForTheDashboard()
@@ -176,9 +185,7 @@ public class SingleChanceTests
         var game = Load();
         Assert.True(Until(() => At(game, 85)));
         int occupancy = 0;
-        var observer = new SocketManager(new Uri(server.Url + "socket.io/"));
-        observer.Socket.On("updatedRoom", (s, p, a) => occupancy = (int)JObject.Parse(p.RemoveEventName(true))["occupancy"]);
-        observer.Socket.Emit("joinRoom", new Dictionary<string, object> { ["playerId"] = "2", ["gameName"] = "singleChancePrint" });
+        var observer = Observer(server, n => occupancy = n);
         Assert.True(Until(() => occupancy == 2));
 
         Post(server, "test/block", new { player_id = 1 });
@@ -196,9 +203,7 @@ public class SingleChanceTests
         var game = Load();
         Assert.True(Until(() => At(game, 80)));
         int occupancy = 0;
-        var observer = new SocketManager(new Uri(server.Url + "socket.io/"));
-        observer.Socket.On("updatedRoom", (s, p, a) => occupancy = (int)JObject.Parse(p.RemoveEventName(true))["occupancy"]);
-        observer.Socket.Emit("joinRoom", new Dictionary<string, object> { ["playerId"] = "2", ["gameName"] = "singleChancePrint" });
+        var observer = Observer(server, n => occupancy = n);
         Assert.True(Until(() => occupancy == 2));
         occupancy = 0;
         game = Load();

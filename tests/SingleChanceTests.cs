@@ -19,7 +19,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// The single-chance game (jobs 13–18) in the start's `single` scene against the server stand-in.
+/// The single-chance game in the start's `single` scene against the server stand-in.
 /// </summary>
 public class SingleChanceTests
 {
@@ -48,7 +48,7 @@ public class SingleChanceTests
         return (long)JObject.Parse(http.SendAsync(request).Result.Content.ReadAsStringAsync().Result)["walletBlance"];
     }
 
-    // Job 13: join, countdown, the close once, colours, sounds, draw time, game id, multiplier.
+    // Join, countdown, the close once, colours, sounds, draw time, game id, multiplier.
     [Fact]
     public void JoinAndCountdownRunTheRoundAndItsCloseOnce()
     {
@@ -81,7 +81,7 @@ public class SingleChanceTests
         Assert.Equal("1002", game.gameId);
     }
 
-    // Job 14: a chip's amount comes from its name and the highlight moves to it.
+    // A chip's amount comes from its name and the highlight moves to it.
     [Fact]
     public void ChipSelectTakesTheAmountFromTheNameAndMovesTheHighlight()
     {
@@ -99,7 +99,7 @@ public class SingleChanceTests
         Assert.Same(chip50.sNormalState, chip50.GetComponent<Image>().sprite);
     }
 
-    // Job 15: stakes go with the bet at the close (mode first), the draw shows, win = 9 x stake,
+    // Stakes go with the bet at the close (mode first), the draw shows, win = 9 x stake,
     // game data posted (the server credits the claimed win).
     [Fact]
     public void BetGoesAtTheCloseAndTheDrawPaysNineTimesTheStake()
@@ -177,7 +177,7 @@ public class SingleChanceTests
         return observer;
     }
 
-    // Job 16: a blocked user goes back to the dashboard, leaving the room.
+    // A blocked user goes back to the dashboard, leaving the room.
     [Fact]
     public void BlockedUserLeavesTheRoomForTheDashboard()
     {
@@ -228,7 +228,7 @@ public class SingleChanceTests
         Assert.Equal(10000 - 50, Wallet(server));
     }
 
-    // Job 17: the result box fills its slots newest first and leaves the others; the close resets
+    // The result box fills its slots newest first and leaves the others; the close resets
     // the random-pick blocks.
     [Fact]
     public void ResultBoxAndPickBlocksReset()
@@ -246,7 +246,7 @@ public class SingleChanceTests
         Assert.All(blocks, b => Assert.Same(b.sNormalSprite, b.GetComponent<Image>().sprite));
     }
 
-    // Job 18: certificate checks.
+    // Certificate checks.
     static X509Certificate2 SelfSigned(string name)
     {
         using var rsa = RSA.Create(2048);

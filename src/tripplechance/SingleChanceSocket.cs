@@ -169,9 +169,9 @@ namespace tripplechance
         {
             string packetDATA = packet.RemoveEventName(true);
             JObject json = JObject.Parse(packetDATA);
-            string formattedSocketIniter = json["list"][0]["win_price"].ToString();
-            formattedSocketIniter = formattedSocketIniter.Replace("x","");
-            SingleChanceGameplay.instance.Multiplier = formattedSocketIniter;
+            string multiplier = json["list"][0]["win_price"].ToString();
+            multiplier = multiplier.Replace("x","");
+            SingleChanceGameplay.instance.Multiplier = multiplier;
         }
         /// <summary>
         /// The balance is read with GetInt, so it is limited to the int range even though the
@@ -231,12 +231,12 @@ namespace tripplechance
             AllDatas alldata = JsonConvert.DeserializeObject<AllDatas>(JsonConvert.SerializeObject(gamePlay.AllDatasSingleChance));
             foreach (DataClassSingleChance data in alldata.singleDatas)
             {
-                SendData.CardValueSet objj = new SendData.CardValueSet
+                SendData.CardValueSet cardValue = new SendData.CardValueSet
                 {
                     card = data.card,
                     value = System.Convert.ToInt32(data.value)
                 };
-                obj.cardValueSet.Add(objj);
+                obj.cardValueSet.Add(cardValue);
             }
 
 
@@ -316,9 +316,9 @@ namespace tripplechance
         private void UpdatedRoom(Socket socket, Packet packet, params object[] args)
         {
             string json = packet.RemoveEventName(true);
-            ResponseData.UpdatedRoom ObJDAta = JsonUtility.FromJson<ResponseData.UpdatedRoom>(json);
-            Constants.ROOMID = ObJDAta._id;
-            gamePlay.gameId = ObJDAta.gameId.ToString();
+            ResponseData.UpdatedRoom room = JsonUtility.FromJson<ResponseData.UpdatedRoom>(json);
+            Constants.ROOMID = room._id;
+            gamePlay.gameId = room.gameId.ToString();
         }
         private void UpdatedPlayer(Socket socket, Packet packet, params object[] args)
         {
@@ -433,12 +433,12 @@ namespace tripplechance
                     List<DataClassSingleChance> currentroundbetdata = new List<DataClassSingleChance>();
                     foreach (DataClassSingleChance data in gamePlay.AllDatasSingleChance.singleDatas)
                     {
-                        DataClassSingleChance objj = new DataClassSingleChance();
+                        DataClassSingleChance stakedCard = new DataClassSingleChance();
                         if (System.Convert.ToInt32(data.value) > 0)
                         {
-                            objj.card = data.card;
-                            objj.value = System.Convert.ToInt32(data.value);
-                            currentroundbetdata.Add(objj);
+                            stakedCard.card = data.card;
+                            stakedCard.value = System.Convert.ToInt32(data.value);
+                            currentroundbetdata.Add(stakedCard);
                         }
 
                     }

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
-[RequireComponent(typeof(UnityEngine.UI.Button))]
+[RequireComponent(typeof(Button))]
 public class ChiptriSingleChance : InputDetection
 {
     private Button button;

@@ -223,7 +223,7 @@ namespace tripplechance
             {
                 roomId = Constants.ROOMID,
                 playerId = PlayerPrefs.GetInt(Constant.UID).ToString(),
-                start_point = System.Convert.ToInt32(gamePlay.IPointBalance),
+                start_point = Convert.ToInt32(gamePlay.IPointBalance),
                 playerBetSum = gamePlay.totalbetamountget.ToString(),
                 cardValueSet = new List<SendData.CardValueSet>()
             };
@@ -234,7 +234,7 @@ namespace tripplechance
                 SendData.CardValueSet cardValue = new SendData.CardValueSet
                 {
                     card = data.card,
-                    value = System.Convert.ToInt32(data.value)
+                    value = Convert.ToInt32(data.value)
                 };
                 obj.cardValueSet.Add(cardValue);
             }
@@ -434,10 +434,10 @@ namespace tripplechance
                     foreach (DataClassSingleChance data in gamePlay.AllDatasSingleChance.singleDatas)
                     {
                         DataClassSingleChance stakedCard = new DataClassSingleChance();
-                        if (System.Convert.ToInt32(data.value) > 0)
+                        if (Convert.ToInt32(data.value) > 0)
                         {
                             stakedCard.card = data.card;
-                            stakedCard.value = System.Convert.ToInt32(data.value);
+                            stakedCard.value = Convert.ToInt32(data.value);
                             currentroundbetdata.Add(stakedCard);
                         }
 

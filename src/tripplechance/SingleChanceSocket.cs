@@ -398,7 +398,7 @@ namespace tripplechance
         void Slot(Socket socket, Packet packet, params object[] args)
         {
             string json = packet.RemoveEventName(true);
-            string number = json.ToString().Trim('"');
+            string number = json.Trim('"');
             if (number!=null)
             {
                 Constant.ResultNumber = number;

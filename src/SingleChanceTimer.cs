@@ -84,8 +84,7 @@ public class SingleChanceTimer : MonoBehaviour
             {
                 // Pads single digits, so 7 shows as "07". Negative values skip this block and keep
                 // the raw text, such as "-1".
-                string s = "0" + timeValue.ToString();
-                timerText.text = s;
+                timerText.text = "0" + timeValue.ToString();
             }
             else
             {

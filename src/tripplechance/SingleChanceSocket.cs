@@ -167,8 +167,7 @@ namespace tripplechance
         /// </summary>
         private void OnSetX(Socket socket, Packet packet, object[] args)
         {
-            string packetDATA = packet.RemoveEventName(true);
-            JObject json = JObject.Parse(packetDATA);
+            JObject json = JObject.Parse(packet.RemoveEventName(true));
             string multiplier = json["list"][0]["win_price"].ToString();
             multiplier = multiplier.Replace("x","");
             SingleChanceGameplay.instance.Multiplier = multiplier;

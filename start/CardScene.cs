@@ -47,21 +47,21 @@ public static partial class Scenes
         var wheelStartPos = kit.Obj("wheelStartPos", canvas).transform;
         var wheelEndPos = kit.Obj("wheelEndPos", canvas).transform;
         wheelEndPos.localPosition = new Vector3(0, -300, 0);
-        var foo = kit.Add<Foo>("wheel", canvas);
-        var outerWheel = CardSpinWheel(kit, "outerWheel", foo.gameObject);
-        var innerWheel = CardSpinWheel(kit, "innerWheel", foo.gameObject);
+        var cardWheel = kit.Add<CardWheel>("wheel", canvas);
+        var outerWheel = CardSpinWheel(kit, "outerWheel", cardWheel.gameObject);
+        var innerWheel = CardSpinWheel(kit, "innerWheel", cardWheel.gameObject);
         var innerWheelData = new List<InnerWheelData>();
         for (int suit = 1; suit <= 4; suit++)
             innerWheelData.Add(new InnerWheelData { CardType = (InnerWheelData.ECardType)suit, Segments = new List<int> { suit, suit + 4, suit + 8, suit + 12 } });
-        SceneKit.Set(foo, "outerWheel", outerWheel);
-        SceneKit.Set(foo, "innerWheel", innerWheel);
-        SceneKit.Set(foo, "innerWheelData", innerWheelData);
-        var wheelAnimation = foo.gameObject.AddComponent<DorlalioRashiWheelAnimation>();
+        SceneKit.Set(cardWheel, "outerWheel", outerWheel);
+        SceneKit.Set(cardWheel, "innerWheel", innerWheel);
+        SceneKit.Set(cardWheel, "innerWheelData", innerWheelData);
+        var wheelAnimation = cardWheel.gameObject.AddComponent<DorlalioRashiWheelAnimation>();
         SceneKit.Set(wheelAnimation, "wheelStartPos", wheelStartPos);
         SceneKit.Set(wheelAnimation, "wheelEndPos", wheelEndPos);
-        SceneKit.Set(wheelAnimation, "wheel", foo.transform);
-        var sizeAnimation = foo.gameObject.AddComponent<WheelSizeAnimation>();
-        SceneKit.Set(sizeAnimation, "wheel", foo.transform);
+        SceneKit.Set(wheelAnimation, "wheel", cardWheel.transform);
+        var sizeAnimation = cardWheel.gameObject.AddComponent<WheelSizeAnimation>();
+        SceneKit.Set(sizeAnimation, "wheel", cardWheel.transform);
 
         // The card deck (the cards to bet on) slides out for the draw, hiding the right side.
         var cardCurrentPos = kit.Obj("cardCurrentPos", canvas).transform;
@@ -121,8 +121,8 @@ public static partial class Scenes
         manager.currentTotalBetText = CardText(kit, "totalBet", canvas, "0");
         SceneKit.Set(manager, "totalWinText", CardText(kit, "totalWin", canvas, "0"));
         manager.userNameText = CardText(kit, "userName", canvas);
-        SceneKit.Set(manager, "cardImage", kit.Add<SpriteRenderer>("cardImage", foo.gameObject));
-        SceneKit.Set(manager, "suiteImage", kit.Add<SpriteRenderer>("suitImage", foo.gameObject));
+        SceneKit.Set(manager, "cardImage", kit.Add<SpriteRenderer>("cardImage", cardWheel.gameObject));
+        SceneKit.Set(manager, "suiteImage", kit.Add<SpriteRenderer>("suitImage", cardWheel.gameObject));
         SceneKit.Set(manager, "multiplierImage", multiplierImage);
         SceneKit.Set(manager, "multiplierText", CardText(kit, "multiplier", multiplierObject));
         SceneKit.Set(manager, "multiplierTextColor", Color.yellow);
@@ -130,11 +130,11 @@ public static partial class Scenes
         SceneKit.Set(manager, "multiplierObject", multiplierObject);
         SceneKit.Set(manager, "messagePopupText", CardText(kit, "message", messagePopup));
         SceneKit.Set(manager, "messagePopup", messagePopup);
-        manager.WheelSpinFoo = foo;
+        manager.WheelSpinFoo = cardWheel;
         manager.infoPanel = infoPanel;
         manager.MenuButtonPanel = kit.Obj("menuPanel", canvas);
         manager.cardFlashAnimation = cardFlash;
-        manager.wheelLights = kit.Obj("wheelLights", foo.gameObject);
+        manager.wheelLights = kit.Obj("wheelLights", cardWheel.gameObject);
         manager.Xanimation = xAnimation;
         manager.dateTimeText = CardText(kit, "dateTime", canvas);
         manager.Winsound12 = winPopup.AddComponent<AudioSource>();

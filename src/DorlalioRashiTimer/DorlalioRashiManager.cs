@@ -96,7 +96,7 @@ namespace DorlalioRashiTimer
             noBetSoundIndex = 4;
             placeBetSoundIndex = 5;
         }
-        public Foo WheelSpinFoo;
+        public CardWheel WheelSpinFoo;
         int cardIdLive;
         public int suitIDLive;
         bool wheelIsSpinning;
@@ -792,7 +792,7 @@ namespace DorlalioRashiTimer
             
             WheelSpinFoo.spinWheel();
             yield return new WaitForSeconds(1.5f);//here we are giving a delay to spin wheel for random number.
-            WheelSpinFoo.faaa(cardIdLive,suitIDLive,()=>{
+            WheelSpinFoo.StopAt(cardIdLive,suitIDLive,()=>{
                 StartCoroutine(SetCardImage(cardIdLive,suitIDLive, false));
                 OnWin(cardIdLive, suitIDLive);
             });
@@ -802,7 +802,7 @@ namespace DorlalioRashiTimer
         public void SetCardImageInit(int cardIdLive, int suitIDLive)
         {
            
-            WheelSpinFoo.faaaFirstCard(cardIdLive, suitIDLive, () =>
+            WheelSpinFoo.SetTo(cardIdLive, suitIDLive, () =>
             {
                 
             });

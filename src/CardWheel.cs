@@ -7,7 +7,7 @@ using UnityEngine;
 /// wheel's slots carry J, Q, K in turn (slot 1 J, 2 Q, 3 K, 4 J...); the inner wheel's slots of
 /// each suit are listed in innerWheelData (S1 to S4 for suits 1 to 4).
 /// </summary>
-public class Foo : MonoBehaviour
+public class CardWheel : MonoBehaviour
 {
     [SerializeField] private Sixteencards_spinwheel outerWheel;
     [SerializeField] private Sixteencards_spinwheel innerWheel;
@@ -31,7 +31,7 @@ public class Foo : MonoBehaviour
     /// Slows both spinning wheels down to a slot of this card and of this suit; the callback runs
     /// once both have stopped.
     /// </summary>
-    public void faaa(int card, int suit, Action callback)
+    public void StopAt(int card, int suit, Action callback)
     {
         onStopped = callback;
         outerWheel.AssignWinningSlot(CardSlot(card));
@@ -41,7 +41,7 @@ public class Foo : MonoBehaviour
     /// <summary>
     /// Shows this card and suit at once, without a spin.
     /// </summary>
-    public void faaaFirstCard(int card, int suit, Action callback)
+    public void SetTo(int card, int suit, Action callback)
     {
         outerWheel.DirectlySetDestination(outerSlots, CardSlot(card));
         innerWheel.DirectlySetDestination(innerSlots, SuitSlot(suit));

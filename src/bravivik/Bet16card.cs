@@ -324,7 +324,7 @@ namespace bravivik
         {
             string apiUrl = Constant.KIBaseURL + "winning-hotlist-x-update";
 
-            var requestData = new ab<string, string>(multiplier, gameID); //  request data with multiplier and gameID
+            var requestData = new MultiplierUpdateRequest<string, string>(multiplier, gameID); //  request data with multiplier and gameID
             string jsonData = JsonConvert.SerializeObject(requestData);
 
             using UnityWebRequest request = new UnityWebRequest(apiUrl, "POST");

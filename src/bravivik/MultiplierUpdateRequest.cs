@@ -7,12 +7,12 @@ namespace bravivik
     /// under the field names the 12-card BET sends them with.
     /// </summary>
     [Serializable]
-    public class ab<T1, T2>
+    public class MultiplierUpdateRequest<T1, T2>
     {
         public T1 value;
         public T2 gametransction;
 
-        public ab(T1 value, T2 gametransction)
+        public MultiplierUpdateRequest(T1 value, T2 gametransction)
         {
             this.value = value;
             this.gametransction = gametransction;

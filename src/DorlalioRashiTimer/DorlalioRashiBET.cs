@@ -61,7 +61,7 @@ namespace DorlalioRashiTimer
             public List<CardData> cards;
         }
         [Serializable]
-        public class Data2
+        public class GameIdData
         {
             public int GameIddata;
         }
@@ -546,12 +546,12 @@ namespace DorlalioRashiTimer
         public void betData()
         {
             GameId_ = DorlalioRashiSocketController.Instance.gameidstore.ToString();
-            Data2 data2 = new()
+            GameIdData gameIdData = new()
             {
                 GameIddata = string.IsNullOrEmpty(GameId_) ? 0 : int.Parse(GameId_)
             };
 
-            StartCoroutine(SendGameIdToAPI(data2.GameIddata));
+            StartCoroutine(SendGameIdToAPI(gameIdData.GameIddata));
         }
 
         /// <summary>

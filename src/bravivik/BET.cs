@@ -95,7 +95,7 @@ namespace bravivik
             public List<CardData> cards;
         }
         [Serializable]
-        public class Data2
+        public class GameIdData
         {
             public int GameIddata;
         }
@@ -371,9 +371,9 @@ namespace bravivik
         IEnumerator SendMultiplierUpdateAPI(string multiplier,string gameID)
         {
             string url = Constant.KIBaseURL + "winning-hotlist-x-update";
-            var Data2 = JsonConvert.SerializeObject(new { value = multiplier,gametransction= gameID });
+            var jsonData = JsonConvert.SerializeObject(new { value = multiplier,gametransction= gameID });
             using UnityWebRequest request = new UnityWebRequest(url, "POST");
-            byte[] bodyRaw = (new System.Text.UTF8Encoding()).GetBytes(Data2);
+            byte[] bodyRaw = (new System.Text.UTF8Encoding()).GetBytes(jsonData);
             request.uploadHandler = new UploadHandlerRaw(bodyRaw);
             request.downloadHandler = new DownloadHandlerBuffer();
             request.SetRequestHeader("Content-Type", "application/json");
@@ -470,12 +470,12 @@ namespace bravivik
         {
             GameId_ = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameidstore.ToString();
 
-            var Data = new Data2
+            var data = new GameIdData
             {
                 GameIddata = string.IsNullOrEmpty(GameId_) ? 0 : int.Parse(GameId_)
             };
 
-            StartCoroutine(SendGameIdToAPI(Data.GameIddata));
+            StartCoroutine(SendGameIdToAPI(data.GameIddata));
           
         }
         public string jsonData;

@@ -412,7 +412,7 @@ namespace bravivik
         }
 
         [Serializable]
-        public class Data2
+        public class GameIdData
         {
             public int GameIddata;
         }
@@ -486,7 +486,7 @@ namespace bravivik
             
             GameId_ = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameIdjson.ToString();
             
-            var data = new Data2
+            var data = new GameIdData
             {
                 
                 GameIddata = string.IsNullOrEmpty(GameId_) ? 0 : int.Parse(GameId_),

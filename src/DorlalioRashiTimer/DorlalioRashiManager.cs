@@ -592,7 +592,7 @@ namespace DorlalioRashiTimer
 
             // Waits for the server amount before anything is shown or credited.
             yield return StartCoroutine(GetWinAmount());
-            c++;
+            winAmountsShown++;
             float win_factor = (float)winAmountFromAPI;
             // The hotlist call is made only when is_x_excuted is "0", and its response is not
             // read.
@@ -891,7 +891,7 @@ namespace DorlalioRashiTimer
 
         public Button coinbutton; 
         public Button[] coinswithamt;
-        int c=0;  
+        int winAmountsShown=0;  
 
         public string betamontwithoutbet;
         public string WinToSend;

@@ -593,7 +593,7 @@ namespace DorlalioRashiTimer
             // Waits for the server amount before anything is shown or credited.
             yield return StartCoroutine(GetWinAmount());
             winAmountsShown++;
-            float win_factor = (float)winAmountFromAPI;
+            float win_factor = winAmountFromAPI;
             // The hotlist call is made only when is_x_excuted is "0", and its response is not
             // read.
             if(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.is_x_excuted.Equals("0")){

@@ -525,7 +525,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
         StartCoroutine(DownloadIPAndPort());
     }
 
-    public UnityEngine.UI.Button crossButton;
+    public Button crossButton;
     private bool crossButtonEnabled = false;
 
     public string Windatax;

@@ -70,7 +70,7 @@ namespace DorlalioRashiTimer
         public string TOTALBETDATA;
         public int x = 0;
         private static int currentTicketId = 0;
-        private static Queue<System.Action> requestQueue = new Queue<System.Action>();
+        private static Queue<Action> requestQueue = new Queue<Action>();
         private static float requestDelay = 1f;
         public long finalPlayValue;
         public Text Balance;
@@ -171,7 +171,7 @@ namespace DorlalioRashiTimer
                 claim_status = PlayerPrefs.GetString("claim_status")
             };
 
-            string jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(result);
+            string jsonData = JsonConvert.SerializeObject(result);
             StartCoroutine(PostApiData(jsonData));
         }
         /// <summary>
@@ -179,7 +179,7 @@ namespace DorlalioRashiTimer
         /// </summary>
         public IEnumerator PostApiData(string jsonData)
         {
-            string url = DorlalioRashiTimer.DorlalioRashiManager.instance.apiData.historyApiPrint;
+            string url = DorlalioRashiManager.instance.apiData.historyApiPrint;
             WWWForm form = new WWWForm();
             form.AddField("data", jsonData);
 
@@ -210,7 +210,7 @@ namespace DorlalioRashiTimer
             string userbetdata = DorlalioRashiManager.userbetdata;
 
             // Deserialize the JSON into a list of DorlalioRashiBetSendDataToAPI objects
-            List<DorlalioRashiBetSendDataToAPI> sendDataList = Newtonsoft.Json.JsonConvert.DeserializeObject<List<DorlalioRashiBetSendDataToAPI>>(userbetdata);
+            List<DorlalioRashiBetSendDataToAPI> sendDataList = JsonConvert.DeserializeObject<List<DorlalioRashiBetSendDataToAPI>>(userbetdata);
 
             // Check if all amounts are null or 0
             bool allAmountsNullOrZero = true;
@@ -511,7 +511,7 @@ namespace DorlalioRashiTimer
                                 "JeetoJokerPrint",                                                // Game name
                                 usernameTerminal,                                                 // Username (login)
                                 DorlalioRashiSocketController.Instance.SlotDrawTime,                 // Draw Time of current bet
-                                System.DateTime.Now.ToString("dd/MM/yy-hh:mm tt"),                // Date as text (24/07/2024)
+                                DateTime.Now.ToString("dd/MM/yy-hh:mm tt"),                // Date as text (24/07/2024)
                                 TotalBet.ToString(),   // Total bet or additional info
                                 cardValuesAsString                                                // Played card values
                                 );

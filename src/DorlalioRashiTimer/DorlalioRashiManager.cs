@@ -67,10 +67,10 @@ namespace DorlalioRashiTimer
         public long totalBet;
         public long totalUserCoins;
         public static DorlalioRashiManager instance;
-        [System.Runtime.InteropServices.DllImport("user32.dll")]
-        public static extern bool ShowWindow(System.IntPtr hwnd, int nCmdShow);
         [DllImport("user32.dll")]
-        public static extern System.IntPtr GetForegroundWindow();
+        public static extern bool ShowWindow(IntPtr hwnd, int nCmdShow);
+        [DllImport("user32.dll")]
+        public static extern IntPtr GetForegroundWindow();
         [DllImport("user32.dll")]
         public static extern IntPtr GetActiveWindow();
         public void Minimize()
@@ -449,9 +449,9 @@ namespace DorlalioRashiTimer
             string sttt = "";
             
             // win_price is read only when is_x_excuted is "0".
-            if (DevCommon.Singleton<DorlalioRashiSocketController>.Instance.is_x_excuted.Equals("0"))
+            if (Singleton<DorlalioRashiSocketController>.Instance.is_x_excuted.Equals("0"))
             {
-                sttt = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.win_price;
+                sttt = Singleton<DorlalioRashiSocketController>.Instance.win_price;
             }
 
             if (!string.IsNullOrEmpty(sttt) && sttt != "1x")
@@ -468,9 +468,9 @@ namespace DorlalioRashiTimer
         {
             string sttt = "";
 
-            if (DevCommon.Singleton<DorlalioRashiSocketController>.Instance.is_x_excuted.Equals("0"))
+            if (Singleton<DorlalioRashiSocketController>.Instance.is_x_excuted.Equals("0"))
             {
-                sttt = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.win_price;
+                sttt = Singleton<DorlalioRashiSocketController>.Instance.win_price;
             }
 
             if (string.IsNullOrEmpty(sttt) || sttt == "1x")
@@ -577,7 +577,7 @@ namespace DorlalioRashiTimer
                 // Uses the socket controller's winNumber, not the letter code set in
                 // StartSpinning. A failed request leaves no win, not the last round's.
                 winAmountFromAPI = 0;
-                using UnityWebRequest request = UnityWebRequest.Get(string.Format("{0}get-winning-amount?player_id={1}&game_id={2}&win_number={3}&game_name=jeetoJoker", Constant.KIBaseURL, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.joinRoomData.playerId, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.GameId, DevCommon.Singleton<DorlalioRashiSocketController>.Instance.winNumber));
+                using UnityWebRequest request = UnityWebRequest.Get(string.Format("{0}get-winning-amount?player_id={1}&game_id={2}&win_number={3}&game_name=jeetoJoker", Constant.KIBaseURL, Singleton<DorlalioRashiSocketController>.Instance.joinRoomData.playerId, Singleton<DorlalioRashiSocketController>.Instance.GameId, Singleton<DorlalioRashiSocketController>.Instance.winNumber));
                 yield return request.SendWebRequest();
                 if (request.result == UnityWebRequest.Result.Success)
                 {
@@ -596,7 +596,7 @@ namespace DorlalioRashiTimer
             float win_factor = winAmountFromAPI;
             // The hotlist call is made only when is_x_excuted is "0", and its response is not
             // read.
-            if(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.is_x_excuted.Equals("0")){
+            if(Singleton<DorlalioRashiSocketController>.Instance.is_x_excuted.Equals("0")){
                 StartCoroutine(WinnerHotlistUpdate());
             }
             else{
@@ -666,7 +666,7 @@ namespace DorlalioRashiTimer
         IEnumerator WinnerHotlistUpdate()
         {
             WWWForm form = new WWWForm();
-            form.AddField("player_id", DevCommon.Singleton<DorlalioRashiSocketController>.Instance.joinRoomData.playerId);
+            form.AddField("player_id", Singleton<DorlalioRashiSocketController>.Instance.joinRoomData.playerId);
             using UnityWebRequest request = UnityWebRequest.Post(Constant.KIBaseURL + "winner-hotlist-execution", form);
             yield return request.SendWebRequest();
         }
@@ -899,7 +899,7 @@ namespace DorlalioRashiTimer
         [SerializeField] private PlayedBetDataContainer _playedBetDataContainer; 
         public string userbetdata;
     }
-    [System.Serializable]
+    [Serializable]
     public class BetButtons
     {
         public int id;

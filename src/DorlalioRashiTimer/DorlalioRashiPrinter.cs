@@ -75,7 +75,7 @@ namespace DorlalioRashiTimer
                     }
                     catch (Exception e)
                     {
-                        UnityEngine.Debug.Log(e);
+                        Debug.Log(e);
                     }
 
                 }

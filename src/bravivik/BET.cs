@@ -373,7 +373,7 @@ namespace bravivik
             string url = Constant.KIBaseURL + "winning-hotlist-x-update";
             var jsonData = JsonConvert.SerializeObject(new { value = multiplier,gametransction= gameID });
             using UnityWebRequest request = new UnityWebRequest(url, "POST");
-            byte[] bodyRaw = (new System.Text.UTF8Encoding()).GetBytes(jsonData);
+            byte[] bodyRaw = (new UTF8Encoding()).GetBytes(jsonData);
             request.uploadHandler = new UploadHandlerRaw(bodyRaw);
             request.downloadHandler = new DownloadHandlerBuffer();
             request.SetRequestHeader("Content-Type", "application/json");
@@ -391,7 +391,7 @@ namespace bravivik
         {
             for (int attempts = 0; attempts < 100; attempts++)
             {
-                int ticketValue = UnityEngine.Random.Range(1000000, 10000000);
+                int ticketValue = Random.Range(1000000, 10000000);
                 string ticketId = ticketValue.ToString();
 
                 if (!usedTicketIds.Contains(ticketId))
@@ -404,7 +404,7 @@ namespace bravivik
         }
         private string GenerateFallbackTicketId()
         {
-            int ticketValue = UnityEngine.Random.Range(1000000, 10000000);
+            int ticketValue = Random.Range(1000000, 10000000);
             return ticketValue.ToString();
         }
 

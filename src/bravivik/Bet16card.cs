@@ -78,10 +78,10 @@ namespace bravivik
             var _gameTicketHistory16 = new GameTicketHistory
             {
                 ticketId = ticketId,
-                gameId = System.Convert.ToInt32(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameIdjson),
-                userId = System.Convert.ToInt32(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.storedPlayerId),
+                gameId = Convert.ToInt32(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameIdjson),
+                userId = Convert.ToInt32(DevCommon.Singleton<DorlalioRashiSocketController>.Instance.storedPlayerId),
                 game_name = "16CardPrint",
-                bet_amount = System.Convert.ToInt32(TotalBet),
+                bet_amount = Convert.ToInt32(TotalBet),
                 ticketTime = formattedTime,
                 drawTime = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.SlotDrawTime,
                 claim_status = PlayerPrefs.GetString("claim_status")
@@ -191,15 +191,15 @@ namespace bravivik
 
             if (DorlalioRashiManager.instance.userbetdata == null) return;
 
-            var parsedData = JsonConvert.DeserializeObject<List<Newtonsoft.Json.Linq.JObject>>(DorlalioRashiManager.instance.userbetdata);
-            var mappedData = new List<Newtonsoft.Json.Linq.JObject>();
+            var parsedData = JsonConvert.DeserializeObject<List<JObject>>(DorlalioRashiManager.instance.userbetdata);
+            var mappedData = new List<JObject>();
 
             foreach (var item in parsedData)
             {
                 // Hyphens are removed and the ID upper-cased so it matches the codes in cardOrder.
                 string cardId = item["Id"].ToString().Replace("-", "").ToUpper();
 
-                var newEntry = new Newtonsoft.Json.Linq.JObject();
+                var newEntry = new JObject();
                 newEntry["card"] = cardId;
                 newEntry["value"] = item["amount"];
                 mappedData.Add(newEntry);

@@ -9,7 +9,7 @@ namespace bravivik
     /// Newtonsoft.Json. Property names must match the JSON keys, so renaming one breaks the
     /// mapping.
     /// </summary>
-    [System.Serializable]
+    [Serializable]
     public class RoomIdData
     {
         public string roomId { get; set; }
@@ -28,7 +28,7 @@ namespace bravivik
         public string gameName { get; set; }
     }
 
-    [System.Serializable]
+    [Serializable]
     public class BetData
     {
         public string roomId { get; set; }
@@ -56,14 +56,14 @@ namespace bravivik
             }
         }
     } 
-    [System.Serializable]
+    [Serializable]
     public class CardValueSelect
     {
         public int card { get; set; }
         public int value { get; set; }
     }
 
-    [System.Serializable]
+    [Serializable]
     public class RoomData
     {
         public string _id { get; set; }
@@ -104,7 +104,7 @@ namespace bravivik
         public string email { get; set; }
     }
 
-    [System.Serializable]
+    [Serializable]
     public class SetModeData
     {
         public string roomId { get; set; }

@@ -4,14 +4,14 @@ using System.Collections.Generic;
 namespace bravivik
 {
 
-    [System.Serializable]
+    [Serializable]
     public class HotListStatus
     {
         public int status { get; set; }
         public List<HotList> list { get; set; }
     }
 
-    [System.Serializable]
+    [Serializable]
     public class HotList
     {
         public int id;

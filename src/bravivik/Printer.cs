@@ -67,7 +67,7 @@ namespace bravivik
                         await Task.Delay(100); // Delay before deleting each file
                         File.Delete(file);
                     }
-                    catch (System.Exception ex)
+                    catch (Exception ex)
                     {
                         Debug.Log(ex);
                     }
@@ -98,7 +98,7 @@ namespace bravivik
                     pdfMgr.PrintTicketDirect();
                 });
             }
-            catch (System.Exception ex)
+            catch (Exception ex)
             {
                 DorlalioRashiManager.instance.ShowMessage("Ticket not printed: " + ex.Message);
             }
@@ -231,7 +231,7 @@ namespace bravivik
         {
             yield return new WaitForSeconds(timeduration);
             betButton.interactable = true;
-            UnityEngine.Debug.Log("time duration to activate:" + timeduration);
+            Debug.Log("time duration to activate:" + timeduration);
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace bravivik
                     pdfMgr.PrintPdf();
                 });
             }
-            catch (System.Exception ex)
+            catch (Exception ex)
             {
                 DorlalioRashiManager.instance.ShowMessage("Ticket not printed: " + ex.Message);
             }

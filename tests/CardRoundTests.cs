@@ -12,7 +12,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>The card game's round, draw and player's account (jobs 1, 7, 10, 11, 12) in the start's
+/// <summary>The card game's round, draw and player's account in the start's
 /// card scene, with the server stand-in.</summary>
 public class CardRoundTests
 {

@@ -126,7 +126,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
         // The packet parses as [eventName, value]; index 1 must be an integer or ToObject throws
         // inside the socket callback.
         JArray jsonArray = JArray.Parse(packet.ToString());
-        string namespaceName = (string)jsonArray[0];
+        string eventName = (string)jsonArray[0];
         int result = jsonArray[1].ToObject<int>();
         GameId = result;
     }
@@ -146,7 +146,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
         // Same [eventName, value] layout as bettingGameId; both events write GameId, so whichever
         // arrives last wins.
         JArray jsonArray = JArray.Parse(packet.ToString());
-        string namespaceName = (string)jsonArray[0];
+        string eventName = (string)jsonArray[0];
         int result = jsonArray[1].ToObject<int>();
         gameidstore = result;
         GameId = gameidstore;
@@ -160,7 +160,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
     {
         // Index 1 is read as a string and forwarded unchanged to OnDrawTimeRecieved listeners.
         JArray jsonArray = JArray.Parse(packet.ToString());
-        string namespaceName = (string)jsonArray[0];
+        string eventName = (string)jsonArray[0];
         string result = jsonArray[1].ToObject<string>();
         _slotDrawTime = result;
         OnDrawTimeRecieved.Invoke(SlotDrawTime);
@@ -227,14 +227,14 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
     {
         // The winning slot arrives as a quoted number; quotes are stripped so int.Parse and the
         // history request get the bare value.
-        string login_result = packet.RemoveEventName(true);
-        login_result = login_result.Replace("\"", "");
+        string slotResult = packet.RemoveEventName(true);
+        slotResult = slotResult.Replace("\"", "");
 
         // DorlalioRashiManager.instance is not null-checked here, unlike the timer receivers.
-        DorlalioRashiManager.instance.StartSpinning(int.Parse(login_result));
+        DorlalioRashiManager.instance.StartSpinning(int.Parse(slotResult));
         StartCoroutine(DownloadMode());
-        StartCoroutine(APICardHistory.Instance.setResultRequest(login_result));
-        winNumber = login_result;
+        StartCoroutine(APICardHistory.Instance.setResultRequest(slotResult));
+        winNumber = slotResult;
     }
 
     private void OnRoomMessage(Socket socket, Packet packet, params object[] args)

@@ -686,12 +686,12 @@ namespace DorlalioRashiTimer
             foreach (string betJson in betdata)
             {
                 JObject betData = JObject.Parse(betJson);
-                JToken s = betData["cardValueSet"];
+                JToken cards = betData["cardValueSet"];
 
                 int totalBet = 0;
                 int win = 0;
 
-                foreach (JToken card in s)
+                foreach (JToken card in cards)
                 {
                     // The cast throws if a card's value is missing or is not a number.
                     int foundvalue = (int)card["value"];

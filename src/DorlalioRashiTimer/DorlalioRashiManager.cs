@@ -446,19 +446,19 @@ namespace DorlalioRashiTimer
 
         public void WithoutwinXexecute()
         {
-            string sttt = "";
+            string winPrice = "";
             
             // win_price is read only when is_x_excuted is "0".
             if (Singleton<DorlalioRashiSocketController>.Instance.is_x_excuted.Equals("0"))
             {
-                sttt = Singleton<DorlalioRashiSocketController>.Instance.win_price;
+                winPrice = Singleton<DorlalioRashiSocketController>.Instance.win_price;
             }
 
-            if (!string.IsNullOrEmpty(sttt) && sttt != "1x")
+            if (!string.IsNullOrEmpty(winPrice) && winPrice != "1x")
             {
                 multiplierObject.SetActive(true);
 
-                multiplierText.text = sttt;
+                multiplierText.text = winPrice;
                 multiplierText.color = multiplierTextColor;
                 
             }
@@ -466,14 +466,14 @@ namespace DorlalioRashiTimer
 
         private IEnumerator showN()
         {
-            string sttt = "";
+            string winPrice = "";
 
             if (Singleton<DorlalioRashiSocketController>.Instance.is_x_excuted.Equals("0"))
             {
-                sttt = Singleton<DorlalioRashiSocketController>.Instance.win_price;
+                winPrice = Singleton<DorlalioRashiSocketController>.Instance.win_price;
             }
 
-            if (string.IsNullOrEmpty(sttt) || sttt == "1x")
+            if (string.IsNullOrEmpty(winPrice) || winPrice == "1x")
             {
                 // When there is no multiplier or it is "1x", the image shows for 1 s.
                 multiplierImage.gameObject.SetActive(true);

@@ -211,11 +211,11 @@ namespace bravivik
         }
         void ContinueBetProcess()
         {
-            string logvalue = jeetoJokerManager.userbetdata;
-            List<DorlalioRashiBetSendDataToAPI> s = JsonConvert.DeserializeObject<List<DorlalioRashiBetSendDataToAPI>>(logvalue);
+            string userbetdata = jeetoJokerManager.userbetdata;
+            List<DorlalioRashiBetSendDataToAPI> sendDataList = JsonConvert.DeserializeObject<List<DorlalioRashiBetSendDataToAPI>>(userbetdata);
 
             bool isCountZero = true;
-            foreach (var item in s)
+            foreach (var item in sendDataList)
             {
                 if (item.amount!=null&&item.amount != 0)
                 {
@@ -246,7 +246,7 @@ namespace bravivik
             DorlalioRashiManager.instance.CheckForRepeatButton();
 
             IsBetconfirmed = true;
-            List<JObject> parsedData = JsonConvert.DeserializeObject<List<JObject>>(logvalue);
+            List<JObject> parsedData = JsonConvert.DeserializeObject<List<JObject>>(userbetdata);
             List<JObject> convertedData = new List<JObject>();
 
             foreach (JObject item in parsedData)
@@ -483,7 +483,7 @@ namespace bravivik
         {
             string url = DorlalioRashiManager.instance.apiData.getCardDataApi;
 
-            Dictionary<string, string> formDatadummy = new Dictionary<string, string>
+            Dictionary<string, string> formData = new Dictionary<string, string>
      {
        { "GameId", GameIddata.ToString() },
        { "player_id", DevCommon.Singleton<DorlalioRashiSocketController>.Instance.joinRoomData.playerId }
@@ -491,7 +491,7 @@ namespace bravivik
 
             // Create a WWWForm object and add fields dynamically
             WWWForm form = new WWWForm();
-            foreach (var field in formDatadummy)
+            foreach (var field in formData)
             {
                 form.AddField(field.Key, field.Value);
             }
@@ -573,10 +573,10 @@ namespace bravivik
         {
             foreach (var dataString in betdata)
             {
-                JObject data1 = JObject.Parse(dataString);
+                JObject ticket = JObject.Parse(dataString);
 
                 // Calculate totalbet
-                JToken cardValueSet = data1["cardValueSet"];
+                JToken cardValueSet = ticket["cardValueSet"];
                 int totalbet = 0;
                 int win = 0;
                 foreach (var item in cardValueSet)
@@ -602,9 +602,9 @@ namespace bravivik
 
                 // Create a new JSON object with the calculated values
                 JObject dataToSend = new JObject();
-                dataToSend.Add("ticketId", data1["ticketId"]);
-                dataToSend.Add("gameId", data1["gameId"]);
-                dataToSend.Add("userId", data1["userId"]);
+                dataToSend.Add("ticketId", ticket["ticketId"]);
+                dataToSend.Add("gameId", ticket["gameId"]);
+                dataToSend.Add("userId", ticket["userId"]);
                 dataToSend.Add("totalbet", totalbet);
                 dataToSend.Add("win", win);
                 betdatafinal.Add(dataToSend.ToString());

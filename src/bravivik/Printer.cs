@@ -320,18 +320,18 @@ namespace bravivik
             if (jsonObject != null)
             {
                 // Extract values from the JSON object
-                JObject gameObject = jsonObject;
+                JObject ticket = jsonObject;
 
                 // Missing fields become empty strings, so the header lines still print with blank
                 // values.
-                string gameId = gameObject.Value<string>("gameId") ?? "";
-                string userId = gameObject.Value<string>("userId") ?? "";
-                string ticket_time = gameObject.Value<string>("ticket_time") ?? "";
-                string draw_time = gameObject.Value<string>("draw_time") ?? "";
-                string total_point = gameObject.Value<string>("total_point") ?? "";
+                string gameId = ticket.Value<string>("gameId") ?? "";
+                string userId = ticket.Value<string>("userId") ?? "";
+                string ticket_time = ticket.Value<string>("ticket_time") ?? "";
+                string draw_time = ticket.Value<string>("draw_time") ?? "";
+                string total_point = ticket.Value<string>("total_point") ?? "";
                 // A missing cardValueSet becomes an empty array, which prints the header with no
                 // card lines.
-                JArray cardValueSet = gameObject["cardValueSet"]?.ToObject<JArray>() ?? new JArray();
+                JArray cardValueSet = ticket["cardValueSet"]?.ToObject<JArray>() ?? new JArray();
 
                 // Get the current date and time
 

@@ -127,8 +127,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
         // inside the socket callback.
         JArray jsonArray = JArray.Parse(packet.ToString());
         string eventName = (string)jsonArray[0];
-        int result = jsonArray[1].ToObject<int>();
-        GameId = result;
+        GameId = jsonArray[1].ToObject<int>();
     }
     private void OnUpdatedRoom(Socket socket, Packet packet, params object[] args)
     {
@@ -161,8 +160,7 @@ public class DorlalioRashiSocketController : Singleton<DorlalioRashiSocketContro
         // Index 1 is read as a string and forwarded unchanged to OnDrawTimeRecieved listeners.
         JArray jsonArray = JArray.Parse(packet.ToString());
         string eventName = (string)jsonArray[0];
-        string result = jsonArray[1].ToObject<string>();
-        _slotDrawTime = result;
+        _slotDrawTime = jsonArray[1].ToObject<string>();
         OnDrawTimeRecieved.Invoke(SlotDrawTime);
     }
 

@@ -306,8 +306,7 @@ namespace DorlalioRashiTimer
             // Keep only cards with value greater than 0
             List<CardData> filteredCards = JsonConvert.DeserializeObject<CardDataListWrapper>(modifiedJson).cards.Where(card => card.value > 0).ToList();
 
-            string jsonFilteredCards = JsonConvert.SerializeObject(filteredCards); // Ensure JSON structure
-            jsonString = jsonFilteredCards;
+            jsonString = JsonConvert.SerializeObject(filteredCards); // Ensure JSON structure
 
             ticketId = GenerateUniqueTicketId();
 

@@ -145,9 +145,7 @@ namespace DorlalioRashiTimer
         private void Update() {
           
             // HH is the 24-hour clock, so tt only appends the AM/PM designator.
-            DateTime theTime = DateTime.Now; // Current local date and time
-            string dateString = theTime.ToString("dd-MM-yyyy HH:mm:ss tt");
-            dateTimeText.text = dateString;
+            dateTimeText.text = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss tt"); // Current local date and time
             // Keeps the bank-side copy in step with the main balance text every frame.
             userCoinsText_COPY.text=userCoinsText.text;
         }

@@ -218,10 +218,9 @@ namespace DorlalioRashiTimer
             // Only a JSON array of bets is printed here
             if (jObject == null && jsonArray != null)
             {
-                DateTime currTime = DateTime.Now;
                 // Uses a 12-hour clock with AM/PM and the device's current time, not a server
                 // time.
-                string resultTime = currTime.ToString("MM/dd/yyyy hh:mm:ss tt");
+                string resultTime = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt");
 
                 if (string.IsNullOrEmpty(drawTime))
                 {
@@ -339,8 +338,7 @@ namespace DorlalioRashiTimer
 
                 JArray jsonArray = jObject["cardValueSet"]?.ToObject<JArray>() ?? new JArray();
 
-                DateTime currTime = DateTime.Now;
-                string resultTime = currTime.ToString("MM/dd/yyyy hh:mm:ss tt");
+                string resultTime = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt");
 
                 if (string.IsNullOrEmpty(drawTime))
                 {

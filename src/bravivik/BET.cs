@@ -282,8 +282,7 @@ namespace bravivik
 
 
             var filteredCardList = JsonConvert.DeserializeObject<CardDataListWrapper>(processedJson).cards.Where(card => card.value > 0).ToList();
-            string filteredJson = JsonConvert.SerializeObject(filteredCardList);
-            jsonString = filteredJson;
+            jsonString = JsonConvert.SerializeObject(filteredCardList);
             ticketId = GenerateUniqueTicketId();
 
             GameId_ = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameidstore.ToString();

@@ -70,10 +70,8 @@ namespace bravivik
         public void Gametickethistory16()
         {
 
-            DateTime currentTime = DateTime.Now;
-
             // Format it to only show hours and minutes (12-hour format with AM/PM)
-            string formattedTime = currentTime.ToString("hh:mm tt"); // For 12-hour format (hh:mm with AM/PM)
+            string formattedTime = DateTime.Now.ToString("hh:mm tt"); // For 12-hour format (hh:mm with AM/PM)
 
             var _gameTicketHistory16 = new GameTicketHistory
             {
@@ -235,8 +233,7 @@ namespace bravivik
             var filteredCards = finalSortedCards.Where(cardData => cardData.value > 0).ToList();
 
             // Serialize the filtered data
-            string jsonStringcrapi = JsonConvert.SerializeObject(filteredCards);
-            this.jsonString = jsonStringcrapi;
+            this.jsonString = JsonConvert.SerializeObject(filteredCards);
 
             ticketId = GenerateUniqueTicketId();
             GameId_ = DevCommon.Singleton<DorlalioRashiSocketController>.Instance.gameIdjson;

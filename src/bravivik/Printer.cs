@@ -151,8 +151,7 @@ namespace bravivik
             if (jsonObject == null && jArray != null)
             {
                 // Ticket time is the local print time on a 12-hour clock with an AM/PM designator.
-                DateTime now = DateTime.Now;
-                string formattedTime = now.ToString("MM/dd/yyyy hh:mm:ss tt");
+                string formattedTime = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt");
 
                 // This fallback runs once per game, because drawTime keeps its value until
                 // OnGameRestart.
@@ -335,8 +334,7 @@ namespace bravivik
 
                 // Get the current date and time
 
-                DateTime now = DateTime.Now;
-                string formattedTime = now.ToString("MM/dd/yyyy hh:mm:ss tt");
+                string formattedTime = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt");
 
                 // With no saved draw time, the draw time is the timer start plus Duration (90 s),
                 // shown as hours and minutes. A start of 10:59:45 AM gives "11:01 AM".

@@ -26,8 +26,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Naming the closed generic type StaticFunctionInvoker<Object, Object, bool> makes
 			// IL2CPP compile that exact instantiation ahead of time. A graph that reaches a
 			// two-Object operator returning bool needs this native code at run time, and none can
-			// be generated on the device. The cast picks the constructor that takes a MethodInfo.
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			// be generated on the device.
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			// This call passes the target and both operands separately, which covers the overload
 			// that takes individual arguments.
 			invoker.Invoke(null, left, right);
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)value;
 			// The one-argument invoker is a different closed generic type from the two-argument
 			// one, so it has to be named on its own to get compiled.
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -65,7 +65,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// operator, not plain reference equality, is the one a graph compares with and the one
 			// that has to survive stripping.
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -76,7 +76,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -91,7 +91,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -113,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -219,7 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -241,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -315,7 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -326,7 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -369,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -465,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -507,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -539,7 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -571,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -582,7 +582,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -614,7 +614,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -635,7 +635,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -646,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left != right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
@@ -667,7 +667,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object value = null;
 			_ = (bool)value;
-			var invoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
@@ -678,7 +678,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object left = null;
 			Object right = null;
 			_ = left == right;
-			var invoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}

@@ -25,11 +25,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // operands the static type UnityEngine.Object, which picks the operator overloads and
             // the invoker type arguments below.
             UnityEngine.Object arg0 = null;
-            // The second operand is cast to UnityEngine.Object so that both sides have that static
+            // The second operand is a default UnityEngine.Object, so both sides have that static
             // type. This makes the compiler bind Unity's overloaded != operator, not plain
             // reference comparison. That overload also treats a destroyed object as equal to null,
             // which is why the graph needs the overload itself kept.
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             // The MethodInfo passed here is null, so this invoker is not bound to any real method.
             // What matters is that the closed type StaticFunctionInvoker<UnityEngine.Object,
             // UnityEngine.Object, bool> appears in compiled code. An AOT build can only run
@@ -39,7 +39,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This call passes the two operands, so the Invoke overload that takes two arguments
             // is compiled for this instantiation. It is a separate method from the one below, and
             // each needs its own reference to be kept.
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             // This target-only Invoke call exists only so the AOT compiler also generates code for
             // that overload on this instantiation. A graph that reaches the invoker through that
             // overload would otherwise fail on an AOT player at runtime, not at build time.
@@ -71,14 +71,13 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             // Equality binds to UnityEngine.Object's == overload for the same reason as the
-            // inequality stub. The cast on the right-hand operand must stay, or overload
-            // resolution could change.
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            // inequality stub.
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             // The equality and inequality stubs close over the same three type arguments, so they
             // share one invoker instantiation. Each stub still references its own operator
             // expression above.
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -86,9 +85,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SuperJoker_SuperJokerCursorBehaviour_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -106,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SuperJoker_TimerController_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -116,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SuperJoker_TimerController_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -136,9 +135,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SuperJoker_UIManager_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -146,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SuperJoker_UIManager_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -172,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_SoundController_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -182,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_SoundController_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -202,9 +201,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_Soundcontroller16_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -212,9 +211,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_Soundcontroller16_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -232,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_Rotate_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -242,9 +241,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_Rotate_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -262,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_PDFManager16_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
         
@@ -272,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_PDFManager16_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -297,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardDeck_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -307,9 +306,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardDeck_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -327,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardHistoryDeck_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -337,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardHistoryDeck_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -357,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardSelector_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -367,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardSelector_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -387,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiInputDetection_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -397,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiInputDetection_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -417,9 +416,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiBET_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -427,9 +426,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiBET_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -447,9 +446,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardSelect_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -457,9 +456,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardSelect_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -477,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiGroupCardSelect_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -487,9 +486,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiGroupCardSelect_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -507,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiManager_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -517,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiManager_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -537,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiTimerController_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -547,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiTimerController_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -567,9 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiPDFManager_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -577,9 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiPDFManager_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -597,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiPrinter_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -607,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiPrinter_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
 
@@ -631,9 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void bravivik_BET_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == (UnityEngine.Object)default(UnityEngine.Object);
+            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
             var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
-            controller2.Invoke(null, arg0, (UnityEngine.Object)default(UnityEngine.Object));
+            controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
     }

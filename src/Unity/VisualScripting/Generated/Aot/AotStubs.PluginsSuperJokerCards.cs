@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
 
@@ -29,11 +28,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // This constructor call makes the build compile the closed generic type with two
             // UnityEngine.Object parameters and a bool result. The null MethodInfo is never meant
             // to reach a live call, because these bodies exist only to be seen by the build.
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            // This references the overload that takes a target and argument values. The casts to
-            // object match its object-typed parameters, so the call binds to the same overload a
-            // script would reach by reflection.
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            // This references the overload that takes a target and argument values, the same
+            // overload a script would reach by reflection.
+            i_eq.Invoke(null, o1, o2);
             // This references the overload that takes only a target, so that method body is
             // compiled too. Removing either Invoke line can leave that overload missing in the
             // ahead-of-time build.
@@ -52,8 +50,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the inequality counterpart of the direct reference above. It keeps
             // UnityEngine.Object's != operator alongside its ==.
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             // As with equality, both Invoke overloads are referenced so neither is stripped from
             // the build.
             i_neq.Invoke(null);
@@ -76,8 +74,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the one-argument form with a bool result. It is needed for the truth-test
             // conversion and is a separate closed generic type from the two-argument form used by
             // the equality stubs.
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -91,8 +89,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -106,8 +104,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -119,8 +117,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -134,8 +132,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -145,8 +143,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -159,8 +157,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // The PDF printing types get the same three stubs as the card and animation types.
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -170,8 +168,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -181,8 +179,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -194,8 +192,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -205,8 +203,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -216,8 +214,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -229,8 +227,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -240,8 +238,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -251,8 +249,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -266,8 +264,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // referenced is still UnityEngine.Object's.
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -277,8 +275,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -288,8 +286,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -303,8 +301,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // because a method name cannot contain a plus sign.
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -314,8 +312,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -325,8 +323,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -340,8 +338,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // name differs.
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -351,8 +349,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -362,8 +360,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -375,8 +373,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -386,8 +384,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -397,8 +395,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -411,8 +409,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // Card game types start here. Their stubs match the earlier groups line for line.
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -422,8 +420,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -433,8 +431,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -446,8 +444,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -457,8 +455,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -468,8 +466,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -481,8 +479,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -492,8 +490,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -503,8 +501,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -516,8 +514,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -527,8 +525,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -538,8 +536,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -551,8 +549,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -562,8 +560,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -573,8 +571,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -586,8 +584,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -597,8 +595,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -608,8 +606,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -621,8 +619,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -632,8 +630,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -643,8 +641,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -656,8 +654,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -667,8 +665,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -678,8 +676,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -691,8 +689,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
 
@@ -702,8 +700,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 == o2;
-            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_eq.Invoke(null, (object)o1, (object)o2);
+            var i_eq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_eq.Invoke(null, o1, o2);
             i_eq.Invoke(null);
         }
 
@@ -713,8 +711,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o1 = null;
             UnityEngine.Object o2 = null;
             var _ = o1 != o2;
-            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            i_neq.Invoke(null, (object)o1, (object)o2);
+            var i_neq = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            i_neq.Invoke(null, o1, o2);
             i_neq.Invoke(null);
         }
 
@@ -728,8 +726,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // shape if scripts compare these objects.
             UnityEngine.Object o = null;
             bool _ = (bool)o;
-            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            i_impl.Invoke(null, (object)o);
+            var i_impl = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            i_impl.Invoke(null, o);
             i_impl.Invoke(null);
         }
     }

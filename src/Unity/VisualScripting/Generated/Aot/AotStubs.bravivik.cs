@@ -32,14 +32,14 @@ namespace Unity.VisualScripting.Generated.Aot
         // This invoker is closed over UnityEngine.Object, the type that declares the operator. One
         // instantiation therefore matches every component type whose graphs resolve the operator
         // through that base type. The constructor gets null because only the closed generic type
-        // has to appear in compiled code, not a working invoker. The two calls are cast to
-        // InvokerBase so they bind to the base-class Invoke overloads. That gets those overloads
-        // compiled for this generic argument set as well. The first call passes a null target
+        // has to appear in compiled code, not a working invoker. The two calls bind to the
+        // base-class Invoke overloads, so those overloads are compiled for this generic argument
+        // set as well. The first call passes a null target
         // because the operator is static. The second call passes fewer arguments, so it binds to a
         // different overload than the first.
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     /// <summary>
     /// Stub for the truth test, the implicit conversion to bool, for this component type. It
@@ -60,8 +60,8 @@ namespace Unity.VisualScripting.Generated.Aot
         // in and bool out. Its type arguments must match the operator exactly, or the
         // instantiation a graph needs at runtime would not be the one compiled here.
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     /// <summary>
     /// Stub for the == operator. Equality and inequality are two separate operators, and each needs
@@ -76,8 +76,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_Card_op_Inequality()
@@ -86,8 +86,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     /// <summary>
     /// From here on each component type gets the same three stubs: the truth test, == and !=. Every
@@ -102,8 +102,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardDeck_op_Equality()
@@ -112,8 +112,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardDeck_op_Inequality()
@@ -122,8 +122,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardHistoryDeck_op_Implicit()
@@ -132,8 +132,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardHistoryDeck_op_Equality()
@@ -142,8 +142,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardHistoryDeck_op_Inequality()
@@ -152,8 +152,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardSelector_op_Implicit()
@@ -162,8 +162,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardSelector_op_Equality()
@@ -172,8 +172,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardSelector_op_Inequality()
@@ -182,8 +182,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_InputDetection_op_Implicit()
@@ -192,8 +192,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_InputDetection_op_Equality()
@@ -202,8 +202,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_InputDetection_op_Inequality()
@@ -212,8 +212,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_UIReport_op_Implicit()
@@ -222,8 +222,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_UIReport_op_Equality()
@@ -232,8 +232,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_UIReport_op_Inequality()
@@ -242,8 +242,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_Bet16card_op_Implicit()
@@ -252,8 +252,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_Bet16card_op_Equality()
@@ -262,8 +262,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_Bet16card_op_Inequality()
@@ -272,8 +272,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencards_CardDeck_op_Implicit()
@@ -282,8 +282,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencards_CardDeck_op_Equality()
@@ -292,8 +292,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencards_CardDeck_op_Inequality()
@@ -302,8 +302,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     /// <summary>
     /// The operands here are still typed as UnityEngine.Object even though the method name refers
@@ -316,8 +316,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencards_groupcardselector_op_Equality()
@@ -326,8 +326,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencards_groupcardselector_op_Inequality()
@@ -336,8 +336,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencard_cardhistory_op_Implicit()
@@ -346,8 +346,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencard_cardhistory_op_Equality()
@@ -356,8 +356,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencard_cardhistory_op_Inequality()
@@ -366,8 +366,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencard_CardSelect_op_Implicit()
@@ -376,8 +376,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencard_CardSelect_op_Equality()
@@ -386,8 +386,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencard_CardSelect_op_Inequality()
@@ -396,8 +396,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencard_Timer_op_Implicit()
@@ -406,8 +406,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencard_Timer_op_Equality()
@@ -416,8 +416,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_sixteencard_Timer_op_Inequality()
@@ -426,8 +426,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     /// <summary>
     /// The truth-test stub in this set has the same single-operand shape as the other conversion
@@ -440,8 +440,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_Sixteen_cards_op_Equality()
@@ -450,8 +450,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_Sixteen_cards_op_Inequality()
@@ -460,8 +460,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardSelect_op_Implicit()
@@ -470,8 +470,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardSelect_op_Equality()
@@ -480,8 +480,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_CardSelect_op_Inequality()
@@ -490,8 +490,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_GroupCardSelect_op_Implicit()
@@ -500,8 +500,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_GroupCardSelect_op_Equality()
@@ -510,8 +510,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_GroupCardSelect_op_Inequality()
@@ -520,8 +520,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_JeetoJokerManager_op_Implicit()
@@ -530,8 +530,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_JeetoJokerManager_op_Equality()
@@ -540,8 +540,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_JeetoJokerManager_op_Inequality()
@@ -550,8 +550,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_TimerControllerNew_op_Implicit()
@@ -560,8 +560,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_TimerControllerNew_op_Equality()
@@ -570,8 +570,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_TimerControllerNew_op_Inequality()
@@ -580,8 +580,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_random16Cards_op_Implicit()
@@ -590,8 +590,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_random16Cards_op_Equality()
@@ -600,8 +600,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_random16Cards_op_Inequality()
@@ -610,8 +610,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a != (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     /// <summary>
     /// This set follows the same pattern. Each invoker's type arguments have to match the
@@ -625,8 +625,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(bool)a;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a);
+       s0.Invoke(null);
     }
     [Preserve]
     public static void bravivik_RandomCards_op_Equality()
@@ -635,8 +635,8 @@ namespace Unity.VisualScripting.Generated.Aot
         _=(UnityEngine.Object)a == (UnityEngine.Object)b;
 
         var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-       ((InvokerBase)s0).Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
-       ((InvokerBase)s0).Invoke(null);
+       s0.Invoke(null,(UnityEngine.Object)a,(UnityEngine.Object)b);
+       s0.Invoke(null);
     }
     }
 }

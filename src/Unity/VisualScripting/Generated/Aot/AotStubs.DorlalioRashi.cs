@@ -29,13 +29,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // type. This makes the compiler bind Unity's overloaded != operator, not plain
             // reference comparison. That overload also treats a destroyed object as equal to null,
             // which is why the graph needs the overload itself kept.
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
+            Boolean value1 = arg0 != default(UnityEngine.Object);
             // The MethodInfo passed here is null, so this invoker is not bound to any real method.
             // What matters is that the closed type StaticFunctionInvoker<UnityEngine.Object,
             // UnityEngine.Object, bool> appears in compiled code. An AOT build can only run
             // generic instantiations it has seen, and visual-script graphs create these invokers
             // through reflection.
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             // This call passes the two operands, so the Invoke overload that takes two arguments
             // is compiled for this instantiation. It is a separate method from the one below, and
             // each needs its own reference to be kept.
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // For the implicit bool operator, the invoker has one argument type and a bool result.
             // This matches a static method that takes one UnityEngine.Object and returns bool.
             // Two-argument type lists belong only to the equality and inequality stubs.
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             // Passing arg0 references the one-argument Invoke overload for this instantiation. The
             // target is null because the operator is static.
             controller2.Invoke(null, arg0);
@@ -72,11 +72,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             // Equality binds to UnityEngine.Object's == overload for the same reason as the
             // inequality stub.
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
+            Boolean value1 = arg0 == default(UnityEngine.Object);
             // The equality and inequality stubs close over the same three type arguments, so they
             // share one invoker instantiation. Each stub still references its own operator
             // expression above.
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -85,8 +85,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SuperJoker_SuperJokerCursorBehaviour_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -105,8 +105,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SuperJoker_TimerController_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -115,8 +115,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SuperJoker_TimerController_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -135,8 +135,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SuperJoker_UIManager_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -145,8 +145,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SuperJoker_UIManager_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -171,8 +171,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_SoundController_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -181,8 +181,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_SoundController_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -201,8 +201,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_Soundcontroller16_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -211,8 +211,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_Soundcontroller16_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -231,8 +231,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_Rotate_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -241,8 +241,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_Rotate_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -261,8 +261,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_PDFManager16_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -271,8 +271,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void JeetoJoker_PDFManager16_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -287,7 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -296,8 +296,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardDeck_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -306,8 +306,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardDeck_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -326,8 +326,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardHistoryDeck_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -336,8 +336,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardHistoryDeck_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -356,8 +356,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardSelector_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -366,8 +366,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardSelector_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -386,8 +386,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiInputDetection_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -396,8 +396,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiInputDetection_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -416,8 +416,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiBET_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -426,8 +426,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiBET_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -446,8 +446,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardSelect_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -456,8 +456,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiCardSelect_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -476,8 +476,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiGroupCardSelect_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -486,8 +486,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiGroupCardSelect_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -506,8 +506,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiManager_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -516,8 +516,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiManager_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -536,8 +536,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiTimerController_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -546,8 +546,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiTimerController_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -557,7 +557,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -566,8 +566,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiPDFManager_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -576,8 +576,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiPDFManager_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -587,7 +587,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -596,8 +596,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiPrinter_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -606,8 +606,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DorlalioRashiTimer_DorlalioRashiPrinter_op_Inequality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 != default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 != default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }
@@ -621,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool value1 = (bool)arg0;
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0);
             controller2.Invoke(null);
         }
@@ -630,8 +630,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void bravivik_BET_op_Equality()
         {
             UnityEngine.Object arg0 = null;
-            global::System.Boolean value1 = arg0 == default(UnityEngine.Object);
-            var controller2 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));
+            Boolean value1 = arg0 == default(UnityEngine.Object);
+            var controller2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default(MethodInfo));
             controller2.Invoke(null, arg0, default(UnityEngine.Object));
             controller2.Invoke(null);
         }

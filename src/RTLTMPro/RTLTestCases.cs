@@ -18,9 +18,9 @@ namespace RTLTMPro
             Input.onValueChanged.AddListener(OnInputValueChanged);
         }
 
-        private void OnInputValueChanged(string arg0)
+        private void OnInputValueChanged(string text)
         {
-            outputTextField.text = arg0;
+            outputTextField.text = text;
         }
     }
 }

@@ -274,11 +274,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 		
 		/// <summary>
-		/// Bool check for Foo. It is separate from the SixteenCars_Foo stubs, which cover equality
+		/// Bool check for CardWheel. It is separate from the SixteenCars_Foo stubs, which cover equality
 		/// and inequality only.
 		/// </summary>
 		[Preserve]
-		public static void Foo_op_Implicit()
+		public static void CardWheel_op_Implicit()
 		{
 			UnityEngine.Object a = null;
 			var rA = ((bool)a);
@@ -288,10 +288,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 		
 		/// <summary>
-		/// Equality stub for Foo.
+		/// Equality stub for CardWheel.
 		/// </summary>
 		[Preserve]
-		public static void Foo_op_Equality()
+		public static void CardWheel_op_Equality()
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
@@ -302,10 +302,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 		
 		/// <summary>
-		/// Inequality stub for Foo.
+		/// Inequality stub for CardWheel.
 		/// </summary>
 		[Preserve]
-		public static void Foo_op_Inequality()
+		public static void CardWheel_op_Inequality()
 		{
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;

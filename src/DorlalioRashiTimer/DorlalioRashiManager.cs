@@ -591,7 +591,6 @@ namespace DorlalioRashiTimer
             // Waits for the server amount before anything is shown or credited.
             yield return StartCoroutine(GetWinAmount());
             winAmountsShown++;
-            float win_factor = winAmountFromAPI;
             // The hotlist call is made only when is_x_excuted is "0", and its response is not
             // read.
             if(Singleton<DorlalioRashiSocketController>.Instance.is_x_excuted.Equals("0")){
@@ -620,7 +619,7 @@ namespace DorlalioRashiTimer
             // fraction of the float.
             if (PlayerPrefs.GetString("claim_status") == "1")
             {
-                    totalUserCoins += (long)win_factor;
+                    totalUserCoins += (long)winAmountFromAPI;
                     UserCoins = totalUserCoins;
                     userCoinsText.text = totalUserCoins.ToString("#0.00");
                     userCoinsText_balance.text = totalUserCoins.ToString("#0.00");
